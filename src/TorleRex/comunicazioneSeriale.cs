@@ -61,6 +61,10 @@ namespace comunicazioneSeriale {
 			}
 		}
 
+		private void Save_Login_button_Click(object sender, EventArgs e) {
+			salva_impostazioni();
+		}
+
 		private void resetFabbrica_button_Click(object sender, EventArgs e) {
 			//ripristino le impostazioni di fabbrica
 			if ((MessageBox.Show("Sei Sicuro Di Resettare Tutti I Dati ??", Application.ProductName.ToString(), MessageBoxButtons.YesNo)).Equals(DialogResult.Yes)) {

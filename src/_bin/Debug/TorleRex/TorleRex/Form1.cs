@@ -487,7 +487,6 @@ namespace comunicazioneSeriale
             // 
             // serialPort1
             // 
-            this.serialPort1.DiscardNull = true;
             this.serialPort1.PortName = "COM4";
             // 
             // menuStrip1
@@ -3762,6 +3761,7 @@ namespace comunicazioneSeriale
             this.Save_Login_button.TabIndex = 3;
             this.Save_Login_button.Text = "Save";
             this.Save_Login_button.UseVisualStyleBackColor = true;
+            this.Save_Login_button.Click += new System.EventHandler(this.Save_Login_button_Click);
             // 
             // label39
             // 
