@@ -114,19 +114,24 @@ namespace TorleRex.Tests
             Get<Control>(name).Text = text;
         }
 
-        protected void Check(string name)
+        // Opens the tab that holds the control, as the installer does.
+        private T Open<T>(string name) where T : Control
         {
-            Get<RadioButton>(name).Checked = true;
-        }
-
-        // Opens the tab that holds the button, as the installer does, then clicks it.
-        protected void Click(string name)
-        {
-            Button button = Get<Button>(name);
-            for (Control c = button; c != null; c = c.Parent)
+            T control = Get<T>(name);
+            for (Control c = control; c != null; c = c.Parent)
                 if (c is TabPage)
                     ((TabControl)c.Parent).SelectedTab = (TabPage)c;
-            button.PerformClick();
+            return control;
+        }
+
+        protected void Check(string name)
+        {
+            Open<RadioButton>(name).Checked = true;
+        }
+
+        protected void Click(string name)
+        {
+            Open<Button>(name).PerformClick();
         }
 
         // Clicks and gives back the command that reached the relay, or null.

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Programmatore;
 using comunicazioneSeriale;
 using Xunit;
 
