@@ -63,7 +63,7 @@ function rispondi(&$stato, $dati)
     } elseif (preg_match('/^(on|off)\.out\.([1-4])$/', $comando, $m)) {
         $stato['uscite'][$m[2] - 1] = $m[1] == 'on' ? '1' : '0';
     } elseif (preg_match('/^gioset\.(.*)<(\d)\.$/', $comando, $m)) {
-        $stato['giorni'][$m[2]] = explode('-', $m[1]);
+        $stato['giorni'][$m[2]] = preg_split('/-(?=\d*:)/', $m[1]);
     } elseif (preg_match('/^vedigio\.(\d)\.$/', $comando, $m)) {
         return vedi_giorno($m[1], isset($stato['giorni'][$m[1]]) ? $stato['giorni'][$m[1]] : array());
     } elseif (preg_match('/^temp\.crono\.([LMH])\.(\d*)\.$/', $comando, $m)) {
