@@ -54,13 +54,14 @@ namespace comunicazioneSeriale
                     outTextBox.Text = (int)httpResponse.StatusCode + " - "
                                      + httpResponse.StatusCode;
                 }
+                return;
             }
                         int i,j;
                         j = 0;
                         char[] output = new char[giorno.Length];
                         char[] outputO = new char[giorno.Length];
                         output = giorno.ToCharArray(0, giorno.Length);
-                        if (output[5] == '0') // no on line messages sent
+                        if (giorno.Length > 11 && output[5] == '0') // no on line messages sent
                         {
                             for (i = 0; i < giorno.Length; i++) // substitute ~ to CR
                             {
@@ -191,14 +192,14 @@ namespace comunicazioneSeriale
                             //substitute displayed
 
                             giorno = stringOk;
-                            if (crono_temp == 2)
+                            if (crono_temp == 2 && !refresh)
                             {
                                 TempL_textBox.Text = giorno.Substring(52, 2);
                                 TempM_textBox.Text = giorno.Substring(64, 2);
                                 TempH_textBox.Text = giorno.Substring(76, 2);
                                 crono_temp = 0;
                             }
-                            if (crono_load == 2)
+                            if (crono_load == 2 && !refresh)
                             {
                                 crono_aggiorna(giorno);
                                 crono_load = 0;
@@ -207,7 +208,7 @@ namespace comunicazioneSeriale
                             }
                          
 
-						    if (versione)// ottiene il codice versione con il comando EEPROM
+						    if (versione && !refresh)// ottiene il codice versione con il comando EEPROM
                             {
                                 firmware = stringOk.Substring(0, 2);
                                 modello = stringOk.Substring(2, 2);
@@ -219,7 +220,7 @@ namespace comunicazioneSeriale
                                 disconn_button.Visible = true;
                                 versione = false;
                             }
-                            if (imei) // ottiene l'imei con il comando EEPROM
+                            if (imei && !refresh) // ottiene l'imei con il comando EEPROM
                             {
                                 imei_textBox.Text = stringOk;
                                 imei = false;

@@ -15,12 +15,14 @@ using Xunit;
 namespace TorleRex.Tests
 {
     // The web relay as the tests play it, on the address that the program names:
-    // it records the dati of each write and answers each load as timer2_Tick reads it.
+    // it records the dati of each write and answers each load as timer2_Tick reads it,
+    // with the HTTP status that the test sets.
     public sealed class Relay : IDisposable
     {
         private readonly HttpListener listener = new HttpListener();
         public readonly List<string> Sent = new List<string>();
         public string Header = "00000000000", Reply = "OK", Temp = "20.0", Outs = "0000", Ins = "0000";
+        public int Status = 200;
 
         public Relay()
         {
@@ -47,7 +49,10 @@ namespace TorleRex.Tests
                         if (c.Request.Url.AbsolutePath == "/write_file.php")
                             Sent.Add(c.Request.QueryString["dati"]);
                         else
+                        {
+                            c.Response.StatusCode = Status;
                             body = Header + Reply + "|" + Temp + "|" + Outs + "|" + Ins + "|";
+                        }
                     }
                     byte[] bytes = Encoding.ASCII.GetBytes(body);
                     c.Response.OutputStream.Write(bytes, 0, bytes.Length);

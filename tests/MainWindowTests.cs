@@ -51,6 +51,12 @@ namespace TorleRex.Tests
             Assert.Equal("356938035643809", Text("imei_textBox"));
             Assert.Equal(".scaricaeeprom.44e8.4.r", relay.Last);
 
+            relay.Reply = "^";
+            Tick();
+            Call("timer4_Tick");
+            Assert.Equal(".scaricaeeprom.44e8.4.r", relay.Last);
+            Assert.Equal("", Text("modello_textBox"));
+
             relay.Reply = "10co";
             Tick();
             Assert.Equal("Leonardo Termo", Text("modello_textBox"));

@@ -21,9 +21,18 @@ namespace TorleRex.Tests
         }
 
         [Fact]
-        public void Reply_not_ready_changes_nothing()
+        public void Reply_not_ready_failed_or_short_changes_nothing()
         {
             Start();
+            relay.Status = 500;
+            Tick();
+            Assert.Equal("500 - InternalServerError", Text("outTextBox"));
+
+            relay.Status = 200;
+            relay.Header = relay.Reply = relay.Temp = relay.Outs = relay.Ins = "";
+            Tick();
+            Assert.Equal("500 - InternalServerError", Text("outTextBox"));
+
             Set("outTextBox", "prima");
             relay.Header = "00000100000";
             relay.Temp = "30.0";

@@ -339,6 +339,12 @@ namespace TorleRex.Tests
                 new[] { "o5start_textBox", "m5start_textBox", "o5stop_textBox", "m5stop_textBox", "t5_textBox" }.Select(Text));
             Assert.Equal("4321.stato.termo", relay.Last);
 
+            relay.Reply = "^";
+            Tick();
+            Call("timer4_Tick");
+            Assert.Equal("4321.stato.termo", relay.Last);
+            Assert.Equal("", Text("TempL_textBox"));
+
             relay.Reply = "Termostato~Temperatura 21.5".PadRight(42) + "~Crono L: 15~Crono M: 18~Crono H: 21";
             Tick();
             Assert.Equal(new[] { "15", "18", "21" }, new[] { "TempL_textBox", "TempM_textBox", "TempH_textBox" }.Select(Text));
