@@ -1,10 +1,7 @@
-using System;
 using System.Windows.Forms;
 
-using System.Threading;
 using System.IO;
 
-using System.IO.Ports;
 
 namespace comunicazioneSeriale
 {

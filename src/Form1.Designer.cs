@@ -1,12 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
-using System.Threading;
-using System.IO.Ports;
-using Microsoft.SqlServer.Server;
-using Microsoft.Win32;
 namespace comunicazioneSeriale
 {
     public partial class Form1 : Form

@@ -1,7 +1,5 @@
 namespace comunicazioneSeriale {
 	using System;
-	using System.IO;
-	using System.IO.Ports;
 	using System.Windows.Forms;
 	
 	public partial class Form1 : Form {

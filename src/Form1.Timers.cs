@@ -1,10 +1,8 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.IO.Ports;
 using System.Windows.Forms;
 using System.Net;
-using System.Net.Sockets;
 //codice-entrate-uscite.
 namespace comunicazioneSeriale
 

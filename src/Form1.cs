@@ -1,11 +1,5 @@
 using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Drawing.Printing;
 using System.Windows.Forms;
-using System.IO.Ports;
-using System.Net;
-using System.Web;
 
 
 namespace comunicazioneSeriale
