@@ -121,7 +121,6 @@ namespace comunicazioneSeriale
                 }
 
 
-                Number = "";
                 Number = impulsoApr_textBox.Text;
                 Number = Number.Trim();
                 mySerialPortWriteLine(Codice + ".mod.apr.i" + Number);

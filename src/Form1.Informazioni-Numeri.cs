@@ -10,18 +10,15 @@ namespace comunicazioneSeriale {
 				System.Net.WebResponse res = req.GetResponse();
 				System.IO.Stream dataStream = res.GetResponseStream();
 				System.IO.StreamReader sr = new System.IO.StreamReader(dataStream);
-				string all = sr.ReadToEnd();
-				giorno = all;
+				giorno = sr.ReadToEnd();
 				sr.Close();
 				res.Close();
-				dati_http = true;
 				timer2.Start();
 			} //Fine Try
 			catch(System.Net.WebException ex) {
 				outTextBox.Text = "A WebException has been caught.";
 				outTextBox.Text = ex.ToString();
-				System.Net.WebExceptionStatus status = ex.Status;
-				if (status == System.Net.WebExceptionStatus.ProtocolError) {
+				if (ex.Status == System.Net.WebExceptionStatus.ProtocolError) {
 					outTextBox.Text = "The server returned protocol error ";
 					System.Net.HttpWebResponse httpResponse = (System.Net.HttpWebResponse)ex.Response;
 					outTextBox.Text = ((int)httpResponse.StatusCode) + " - " + httpResponse.StatusCode;
@@ -65,7 +62,7 @@ namespace comunicazioneSeriale {
 
 		private void resetFabbrica_button_Click(object sender, EventArgs e) {
 			//ripristino le impostazioni di fabbrica
-			if ((MessageBox.Show("Sei Sicuro Di Resettare Tutti I Dati ??", Application.ProductName.ToString(), MessageBoxButtons.YesNo)).Equals(DialogResult.Yes)) {
+			if ((MessageBox.Show("Sei Sicuro Di Resettare Tutti I Dati ??", Application.ProductName, MessageBoxButtons.YesNo)).Equals(DialogResult.Yes)) {
 				outTextBox.Text = "";
 				mySerialPortWriteLine(".RESET");
 				timer1.Start();// di la  centrale  di resettare i valori dell eprom ed  imposta il codice a 4321

@@ -16,7 +16,6 @@ namespace comunicazioneSeriale
                     WebResponse response;
                     Stream data;
                     StreamReader reader;
-                    string string_response;
             try
             {
                         request = WebRequest.Create(Addr_Sito_textBox.Text + "/" + File_Load_textBox.Text  + ".php");
@@ -33,8 +32,7 @@ namespace comunicazioneSeriale
                         data = response.GetResponseStream();
                         reader = new StreamReader(data);
                         // Read the content.
-                        string_response = reader.ReadToEnd();
-                        giorno = string_response;
+                        giorno = reader.ReadToEnd();
                         // Cleanup the streams and the response.
                         reader.Close();
                         response.Close();
@@ -43,8 +41,7 @@ namespace comunicazioneSeriale
             {
                 outTextBox.Text = "A WebException has been caught.";
                 outTextBox.Text = wE.ToString();
-                WebExceptionStatus status = wE.Status;
-                if (status == WebExceptionStatus.ProtocolError)
+                if (wE.Status == WebExceptionStatus.ProtocolError)
                 {
 
                     outTextBox.Text = "The server returned protocol error ";
@@ -56,9 +53,8 @@ namespace comunicazioneSeriale
             }
                         int i,j;
                         j = 0;
-                        char[] output = new char[giorno.Length];
                         char[] outputO = new char[giorno.Length];
-                        output = giorno.ToCharArray(0, giorno.Length);
+                        char[] output = giorno.ToCharArray();
                         if (giorno.Length > 11 && output[5] == '0') // no on line messages sent
                         {
                             for (i = 0; i < giorno.Length; i++) // substitute ~ to CR
@@ -91,8 +87,7 @@ namespace comunicazioneSeriale
                             
 
 
-                            int lung = 0;
-                            lung = j - 11;                       
+                            int lung = j - 11;
                             
                             char [] outputOk;
                             outputOk = new char[lung];
@@ -106,7 +101,6 @@ namespace comunicazioneSeriale
                             }
                             string stringOk;
                             stringOk = new string(outputOk);
-                            stringOk = stringOk.Substring(0, lung);
                              
                             
                             
@@ -114,9 +108,6 @@ namespace comunicazioneSeriale
                         // strarting log
 
                             int lung2 = 0, start2 = 0, lung3 = 0, start3 = 0, lung4 = 0, start4 = 0;
-                            lung2 = 0;
-                            lung3 = 0;
-                            lung4 = 0;
                              
                             start = j + 1;
                             j = start;
@@ -287,7 +278,6 @@ namespace comunicazioneSeriale
 
         private void timer3_Tick(object sender, EventArgs e)
         {
-            int i=0;
             timer3.Stop();
             String line;
             string startupPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
@@ -301,7 +291,6 @@ namespace comunicazioneSeriale
             Codice = line;
             line = sr.ReadLine();
             Addr_Sito_textBox.Text = line;
-            i++;
             outTextBox.Text = "timer 3";
             
             sr.Close();

@@ -7,10 +7,6 @@ namespace comunicazioneSeriale
     public partial class Form1 : Form
     {	//Declare local variables.
 
-        private string txstring;
-        
-        private string stringa2;
-		private bool vis_num = false;
         private bool leggi = false;
         private bool imei = false;
         private bool versione = false;
@@ -24,7 +20,6 @@ namespace comunicazioneSeriale
         private string messaggiIngressi = "";
         private bool mem_apr = false;
         private bool stat_apr = false;
-        private string copyrx = null;
 
         private bool codice = false;
         private string Codice = null;
@@ -32,7 +27,6 @@ namespace comunicazioneSeriale
         private bool codutente = false;
         private string modello = "";
         private string firmware = "";
-        private string ricevuto = null;
         private bool salva = false;
         private string memoriaDati = "";
         private bool pontetx = false;
@@ -43,14 +37,10 @@ namespace comunicazioneSeriale
         private int pause = 500;
         private bool eeprom=false;
         private byte[]  comBuffer = new byte[10000];
-        private int b = 0;
         private string giorno=null;
         private byte crono_load = 0;
         private byte crono_temp = 0;
         private string giorno_tx=null;
-        private int stat_tx_crono=0;
-        private bool dati_http = false;
-        private bool tim4_avviato = false;
         private bool tx_avviato = false;
         private string uscite;
         private string ingressi;
@@ -576,8 +566,6 @@ namespace comunicazioneSeriale
             mySerialPort.DtrEnable = true;
             mySerialPort.RtsEnable = true;
 
-            string[] ports = System.IO.Ports.SerialPort.GetPortNames();
-
             numeriApr_textBox.Visible = false;
             posiAprtextBox.Visible = false;
             numApr_label.Visible = false;
@@ -692,14 +680,11 @@ namespace comunicazioneSeriale
             System.Net.WebResponse response = request.GetResponse();
             System.IO.Stream dataStream = response.GetResponseStream();
             System.IO.StreamReader reader = new System.IO.StreamReader(dataStream);
-            string responseFromServer = reader.ReadToEnd();
-
-            giorno = responseFromServer;
+            giorno = reader.ReadToEnd();
 
             reader.Close();
             response.Close();
 
-            dati_http = true;
             timer2.Start();
         }
 
