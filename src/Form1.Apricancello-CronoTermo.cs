@@ -40,7 +40,7 @@ namespace comunicazioneSeriale
                 Pos = posiAprtextBox.Text;
                 Pos = Pos.Trim();
                
-                mySerialPortWriteLine(Codice + ".inse" + Pos + "." + Number + ".");
+                invia_comando(Codice + ".inse" + Pos + "." + Number + ".");
                
                 
                 
@@ -64,12 +64,12 @@ namespace comunicazioneSeriale
                     }
                     Pos = posiAprtextBox.Text;
                     Pos = Pos.Trim();
-                    mySerialPortWriteLine(Codice + ".canc" + Pos);
+                    invia_comando(Codice + ".canc" + Pos);
 
                 }
                 if(this.eraseAllApr_radio.Checked   == true)
                 {
-                    mySerialPortWriteLine(Codice + ".eraseall");
+                    invia_comando(Codice + ".eraseall");
                     this.eraseAllApr_radio.Checked   = false;
                 }                
                 
@@ -78,7 +78,7 @@ namespace comunicazioneSeriale
              if(this.listaApr_radio.Checked   == true)
 			{
                 
-                mySerialPortWriteLine(Codice + ".aprlist");
+                invia_comando(Codice + ".aprlist");
                
 			}            
             
@@ -102,7 +102,7 @@ namespace comunicazioneSeriale
             string Number;
             if(this.passoPassoApr_radio.Checked  == true)
 			{
-                mySerialPortWriteLine(Codice + ".mod.apr.p");
+                invia_comando(Codice + ".mod.apr.p");
 
             }
              if(this.ImpulsivaApr_radio.Checked  == true)
@@ -123,13 +123,13 @@ namespace comunicazioneSeriale
 
                 Number = impulsoApr_textBox.Text;
                 Number = Number.Trim();
-                mySerialPortWriteLine(Codice + ".mod.apr.i" + Number);
+                invia_comando(Codice + ".mod.apr.i" + Number);
                 
 			}
              if(this.num_squilli_apr_radio.Checked  == true)
 			{
 
-                mySerialPortWriteLine(Codice + ".mod.apr.s");
+                invia_comando(Codice + ".mod.apr.s");
 			}
 
         }
@@ -156,13 +156,13 @@ namespace comunicazioneSeriale
              outTextBox.Text = "";
            if(this.simApr_radio.Checked  == true)
 			{
-                mySerialPortWriteLine(Codice + ".MEMORIA.SIM");
+                invia_comando(Codice + ".MEMORIA.SIM");
 
             }
              if(this.MemLeonardoApr_radio.Checked  == true)
 			{
 
-                mySerialPortWriteLine(Codice + ".MEMORIA.EEP");
+                invia_comando(Codice + ".MEMORIA.EEP");
 
 			}
         }
@@ -180,7 +180,7 @@ namespace comunicazioneSeriale
                 string Number = numMaxAprtextBox.Text;
                 Number = Number.Trim();
 
-                mySerialPortWriteLine(Codice + ".maxnumsim." + Number);
+                invia_comando(Codice + ".maxnumsim." + Number);
 
             }
             
@@ -190,7 +190,7 @@ namespace comunicazioneSeriale
         {
             outTextBox.Text = "";
             stat_apr = true;
-            mySerialPortWriteLine(Codice + ".stat.apr");
+            invia_comando(Codice + ".stat.apr");
         }
 
 
@@ -199,7 +199,7 @@ namespace comunicazioneSeriale
             outTextBox.Text = "";
             
            
-            mySerialPortWriteLine(Codice + ".temp.ch1");
+            invia_comando(Codice + ".temp.ch1");
 
             
 		}
@@ -207,7 +207,7 @@ namespace comunicazioneSeriale
         private void leggiCh2_button_Click(object sender, System.EventArgs e)
         {
             outTextBox.Text = "";
-            mySerialPortWriteLine(Codice + ".temp.ch2");
+            invia_comando(Codice + ".temp.ch2");
         }
 
         private void statoCh1_radio_CheckedChanged(object sender, System.EventArgs e)
@@ -215,7 +215,7 @@ namespace comunicazioneSeriale
            if(this.statoCh_radio.Checked  == true)
 			{
                 outTextBox.Text = "";
-                mySerialPortWriteLine(Codice + ".stat.ch");
+                invia_comando(Codice + ".stat.ch");
                 this.statoCh_radio.Checked  = false;              
 			}
         }
@@ -225,7 +225,7 @@ namespace comunicazioneSeriale
                
 			if(this.ch1Spegni_radio.Checked  == true)
 			{
-                mySerialPortWriteLine(Codice + ".lim.off.ch1");
+                invia_comando(Codice + ".lim.off.ch1");
                 outTextBox.Text = "";
                 this.ch1Spegni_radio.Checked  = false;
 			}
@@ -256,7 +256,7 @@ namespace comunicazioneSeriale
                 CmdPari = "inf";
 				
 			}
-            mySerialPortWriteLine(Codice + ".lim1." + CmdPari + "." + sogliaValore);
+            invia_comando(Codice + ".lim1." + CmdPari + "." + sogliaValore);
         }
 
         private void ch2Spegni_radio_CheckedChanged(object sender, System.EventArgs e)
@@ -264,7 +264,7 @@ namespace comunicazioneSeriale
 	
 			if(this.ch2Spegni_radio.Checked  == true)
 			{
-                mySerialPortWriteLine(Codice + ".lim.off.ch2");//spegneLimCh2
+                invia_comando(Codice + ".lim.off.ch2");//spegneLimCh2
                 outTextBox.Text = "";
                 this.ch2Spegni_radio.Checked  = false;
 			}
@@ -293,7 +293,7 @@ namespace comunicazioneSeriale
 				
 			}
 
-            mySerialPortWriteLine(Codice + ".lim2." + CmdPari + "." +sogliaValore);
+            invia_comando(Codice + ".lim2." + CmdPari + "." +sogliaValore);
         }
 
         private void termoOn_radio_CheckedChanged(object sender, System.EventArgs e)
@@ -302,7 +302,7 @@ namespace comunicazioneSeriale
 			if(this.termoOn_radio.Checked  == true)
 			{
 				outTextBox.Text = "";
-				mySerialPortWriteLine(Codice + ".on.termo");
+				invia_comando(Codice + ".on.termo");
 				this.termo_groupBox.Visible = true;//attivo gruppo
 				
 			}
@@ -314,7 +314,7 @@ namespace comunicazioneSeriale
 			if(this.termoOff_radio.Checked  == true)
 			{
 				outTextBox.Text = "";
-				mySerialPortWriteLine(Codice + ".off.termo");
+				invia_comando(Codice + ".off.termo");
 				this.termo_groupBox.Visible = false;//disattivo gruppo
 				
 			}
@@ -326,7 +326,7 @@ namespace comunicazioneSeriale
 			if(this.antigOn_radio.Checked  == true)
 			{
 				outTextBox.Text = "";
-				mySerialPortWriteLine(Codice + ".on.antig");
+				invia_comando(Codice + ".on.antig");
 				this.antigelo_groupBox.Visible = true;//attivo gruppo
 				
 			}
@@ -338,7 +338,7 @@ namespace comunicazioneSeriale
 			if(this.antigOff_radio.Checked  == true)
 			{
 				outTextBox.Text = "";
-				mySerialPortWriteLine(Codice + ".off.antig");
+				invia_comando(Codice + ".off.antig");
 				this.antigelo_groupBox.Visible = false;//disattivo gruppo
 				
 			}
@@ -349,7 +349,7 @@ namespace comunicazioneSeriale
             outTextBox.Text = "";
             string termoTemp = termoTemp_textBox.Text;
             termoTemp = termoTemp.Trim();
-            mySerialPortWriteLine(Codice + ".temp.termo." + termoTemp);
+            invia_comando(Codice + ".temp.termo." + termoTemp);
         }
 
         private void antigMinima_button_Click(object sender, System.EventArgs e)
@@ -357,7 +357,7 @@ namespace comunicazioneSeriale
             outTextBox.Text = "";
             string antigMin = antigMin_textBox.Text;
             antigMin = antigMin.Trim();
-            mySerialPortWriteLine(Codice + ".antig.low." + antigMin);
+            invia_comando(Codice + ".antig.low." + antigMin);
         }
 
         private void antigMax_button_Click(object sender, System.EventArgs e)
@@ -365,13 +365,13 @@ namespace comunicazioneSeriale
             outTextBox.Text = "";
             string antigMax = antigMax_textBox.Text;
             antigMax = antigMax.Trim();
-            mySerialPortWriteLine(Codice + ".antig.high." + antigMax);
+            invia_comando(Codice + ".antig.high." + antigMax);
         }
 
         private void termoStato_button_Click(object sender, System.EventArgs e)
         {
             outTextBox.Text = "";
-            mySerialPortWriteLine(Codice + ".stato.termo");
+            invia_comando(Codice + ".stato.termo");
         }
 
 		private void msgSend_button_Click(object sender, System.EventArgs e)
@@ -391,13 +391,13 @@ namespace comunicazioneSeriale
 
 				if(this.msgPlay_radio.Checked  == true)
                 {
-                    mySerialPortWriteLine(Codice + ".play" + m);
+                    invia_comando(Codice + ".play" + m);
 
                 }
 
 				if(this.msgRec_radio.Checked  == true)
                 {
-                    mySerialPortWriteLine(Codice + ".record" + m);
+                    invia_comando(Codice + ".record" + m);
 
                 }
 				
@@ -411,7 +411,7 @@ namespace comunicazioneSeriale
 
         private void salvaLaConfigurazioneToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            mySerialPortWriteLine(".scaricaeeprom.4000.1520.r");
+            invia_comando(".scaricaeeprom.4000.1520.r");
 
             
             salva=true;
@@ -450,26 +450,26 @@ namespace comunicazioneSeriale
             string giorno;
             if(this.dbaseall_radio.Checked == true)
             {
-                mySerialPortWriteLine(Codice + ".dbase.all");
+                invia_comando(Codice + ".dbase.all");
             }
             if(this.dbasedata_radio.Checked == true)
             {
                 giorno = dbasedata_box.Text;
-                mySerialPortWriteLine(Codice + ".dbase.del." + giorno);
+                invia_comando(Codice + ".dbase.del." + giorno);
             }
             
             if(this.dbasecancella_radio.Checked == true)
             {
-                mySerialPortWriteLine(Codice + ".erase.dbase");
+                invia_comando(Codice + ".erase.dbase");
             }
             if(this.dbase_attiva_radio.Checked == true)
             {
-                mySerialPortWriteLine(Codice + ".database.on");
+                invia_comando(Codice + ".database.on");
             }
             
                 if(this.dbase_disattiva_radio.Checked == true)
             {
-                mySerialPortWriteLine(Codice + ".database.off");
+                invia_comando(Codice + ".database.off");
             }
             
         }
@@ -477,7 +477,7 @@ namespace comunicazioneSeriale
         private void dbasestato_button_Click(object sender, System.EventArgs e)
         {
             outTextBox.Text = "";
-            mySerialPortWriteLine(Codice + ".stat.dbase");
+            invia_comando(Codice + ".stat.dbase");
         }
 
         private void dbasedata_radio_CheckedChanged(object sender, System.EventArgs e)
@@ -506,11 +506,11 @@ namespace comunicazioneSeriale
             outTextBox.Text = "";
             if(this.dbase_vediora_radio.Checked == true)
             {
-                mySerialPortWriteLine(Codice + ".vedidataora");
+                invia_comando(Codice + ".vedidataora");
             }
             if(this.dbase_cambiaora_radio.Checked == true)
             {
-                mySerialPortWriteLine(Codice + ".setdataora." + dbase_ora_textBox.Text);
+                invia_comando(Codice + ".setdataora." + dbase_ora_textBox.Text);
             }
         }
 
@@ -519,11 +519,11 @@ namespace comunicazioneSeriale
             this.outTextBox.Text = "";
             if(this.dbase_veditempo_radio.Checked == true)
             {
-                mySerialPortWriteLine(Codice + ".veditempcamp");
+                invia_comando(Codice + ".veditempcamp");
             }
             if(this.dbase_cambiatempo_radio.Checked == true)
             {
-                mySerialPortWriteLine(Codice + ".tempocampi." + dbase_campio_textBox.Text);
+                invia_comando(Codice + ".tempocampi." + dbase_campio_textBox.Text);
             }
         }
 
@@ -536,7 +536,7 @@ namespace comunicazioneSeriale
                 label39.Visible = true;
                 if(this.radio_pontetx.Checked  == true)
                 {
-                    mySerialPortWriteLine(Codice + ".PONTETX.ON");
+                    invia_comando(Codice + ".PONTETX.ON");
                 }
 
                 this.radio_pontetx.Checked = false;
@@ -571,7 +571,7 @@ namespace comunicazioneSeriale
                 
                 string Pos = "1";
                 
-                mySerialPortWriteLine(Codice + ".num" + Pos + ".ing" + position + "." + Number + "." + NoCmd.Substring(0, 1));
+                invia_comando(Codice + ".num" + Pos + ".ing" + position + "." + Number + "." + NoCmd.Substring(0, 1));
 
                 
         }
@@ -584,7 +584,7 @@ namespace comunicazioneSeriale
 				outTextBox.Text = "";
                 if(this.radio_ponterx.Checked  == true)
                 {
-                    mySerialPortWriteLine(Codice + ".PONTETX.OFF");
+                    invia_comando(Codice + ".PONTETX.OFF");
                 }
                 this.radio_ponterx.Checked = false;
                 Programmatore.Form3 pt = new Programmatore.Form3();
@@ -601,7 +601,7 @@ namespace comunicazioneSeriale
 			{
 			    outTextBox.Text = "";
                 groupBox6.Visible = true;
-                mySerialPortWriteLine(Codice + ".SUPERVISIONE.ON");
+                invia_comando(Codice + ".SUPERVISIONE.ON");
                 radio_ponte_supervisione_on.Checked = false;
                 
                 
@@ -617,7 +617,7 @@ namespace comunicazioneSeriale
 			{
                 outTextBox.Text = "";
                 groupBox6.Visible = false;
-                mySerialPortWriteLine(Codice + ".SUPERVISIONE.OFF");
+                invia_comando(Codice + ".SUPERVISIONE.OFF");
                 radio_supervisione_off.Checked = false;
 
                 
@@ -631,7 +631,7 @@ namespace comunicazioneSeriale
 			if(this.radio_ponte_feedback_on.Checked  == true)
 			{
                 outTextBox.Text = "";
-                mySerialPortWriteLine(Codice + ".STATOPONTE.ON");
+                invia_comando(Codice + ".STATOPONTE.ON");
                 radio_ponte_feedback_on.Checked = false;
 
                 
@@ -644,7 +644,7 @@ namespace comunicazioneSeriale
 			if(this.radio_feedback_off.Checked  == true)
 			{
 				outTextBox.Text = "";
-                mySerialPortWriteLine(Codice + ".STATOPONTE.OFF");
+                invia_comando(Codice + ".STATOPONTE.OFF");
                 radio_feedback_off.Checked = false;
                 
 			}
@@ -684,7 +684,7 @@ namespace comunicazioneSeriale
                 Pos = pos_ponte_supertextBox.Text;
                 Pos = Pos.Trim();
                 
-                mySerialPortWriteLine(Codice + ".num" + Pos + ".lim1." + Number + ".l") ;
+                invia_comando(Codice + ".num" + Pos + ".lim1." + Number + ".l") ;
                 
                 
             }
@@ -705,14 +705,14 @@ namespace comunicazioneSeriale
                 
                 Pos = pos_ponte_supertextBox.Text;
                 Pos = Pos.Trim();
-                mySerialPortWriteLine(Codice + ".del" + Pos + ".lim1");
+                invia_comando(Codice + ".del" + Pos + ".lim1");
                 
                 
             }
              if(this.radio_ponte_leggi.Checked == true)
             {
                 
-                mySerialPortWriteLine(Codice + ".lista.lim1");
+                invia_comando(Codice + ".lista.lim1");
                   
             } 
 
@@ -742,7 +742,7 @@ namespace comunicazioneSeriale
 						    MessageBox.Show("Conferma Operazione ed Attendi");
                             outTextBox.Text = "";
                             outTextBox.Text = "Lettura Memoria EEProm In Corso";
-                            mySerialPortWriteLine(".readeeprom.16384.17904.1");//legge tutta la memoria eeprom
+                            invia_comando(".readeeprom.16384.17904.1");//legge tutta la memoria eeprom
 
                                 
                                 System.Threading.Thread.Sleep(pause+1000);
@@ -796,7 +796,7 @@ namespace comunicazioneSeriale
 						    MessageBox.Show("Conferma Operazione ed Attendi");
                             outTextBox.Text = "";
                             outTextBox.Text = "Lettura Memoria Flash In Corso";
-                            mySerialPortWriteLine(".readeeprom.0.8000.2");//0 - 8000
+                            invia_comando(".readeeprom.0.8000.2");//0 - 8000
 
                                 
                                 System.Threading.Thread.Sleep(pause+1000);
@@ -847,7 +847,7 @@ namespace comunicazioneSeriale
 			    MessageBox.Show("Conferma Operazione ed Attendi");
                 outTextBox.Text = "";
                 outTextBox.Text = "Scrittura Memoria EEProm In Corso";
-                mySerialPortWriteLine(".writeeprom.16384.17904.1");
+                invia_comando(".writeeprom.16384.17904.1");
                 System.Threading.Thread.Sleep(150);
 	
 
@@ -904,7 +904,7 @@ namespace comunicazioneSeriale
 			    MessageBox.Show("Conferma Operazione ed Attendi");
                 outTextBox.Text = "";
                 outTextBox.Text = "Scrittura Memoria Flash In Corso";
-                mySerialPortWriteLine(".writeeprom.0.8000.2");
+                invia_comando(".writeeprom.0.8000.2");
                 System.Threading.Thread.Sleep(150);
 	
 
@@ -984,7 +984,7 @@ namespace comunicazioneSeriale
             if(this.crono_comboBox.Text != "")
             {
                 crono_load = 2;
-                mySerialPortWriteLine(Codice + ".vedigio." + giorno + ".");
+                invia_comando(Codice + ".vedigio." + giorno + ".");
                 crono_salva_button.Visible = true;
             }
             else
@@ -1030,7 +1030,7 @@ namespace comunicazioneSeriale
             
             if(this.crono_comboBox.Text != "")
             {   
-                mySerialPortWriteLine(Codice+".gioset."
+                invia_comando(Codice+".gioset."
                                     +o1start_textBox.Text+":"
                                     +m1start_textBox.Text+","
                                     +o1stop_textBox.Text+":"
@@ -1074,17 +1074,17 @@ namespace comunicazioneSeriale
 
         private void Low_button_Click(object sender, System.EventArgs e)
         {
-            mySerialPortWriteLine(Codice + ".temp.crono.L." + TempL_textBox.Text +".");     
+            invia_comando(Codice + ".temp.crono.L." + TempL_textBox.Text +".");     
         }
 
         private void Mid_button_Click(object sender, System.EventArgs e)
         {
-            mySerialPortWriteLine(Codice + ".temp.crono.M." + TempM_textBox.Text +".");      
+            invia_comando(Codice + ".temp.crono.M." + TempM_textBox.Text +".");      
         }
 
         private void Higth_button_Click(object sender, System.EventArgs e)
         {
-            mySerialPortWriteLine(Codice + ".temp.crono.H." + TempH_textBox.Text +".");    
+            invia_comando(Codice + ".temp.crono.H." + TempH_textBox.Text +".");    
         }
 	}
 }

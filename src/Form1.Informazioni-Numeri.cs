@@ -64,7 +64,7 @@ namespace comunicazioneSeriale {
 			//ripristino le impostazioni di fabbrica
 			if ((MessageBox.Show("Sei Sicuro Di Resettare Tutti I Dati ??", Application.ProductName, MessageBoxButtons.YesNo)).Equals(DialogResult.Yes)) {
 				outTextBox.Text = "";
-				mySerialPortWriteLine(".RESET");
+				invia_comando(".RESET");
 				timer1.Start();// di la  centrale  di resettare i valori dell eprom ed  imposta il codice a 4321
 			}
 		}
@@ -72,7 +72,7 @@ namespace comunicazioneSeriale {
 		private void timer1_Tick(object sender, EventArgs e) {
 			//dopo il reset di fabbrica rileggo il codice dalla eeprom
 			timer1.Stop();
-			mySerialPortWriteLine(".scaricaeeprom.43d0.4.r");
+			invia_comando(".scaricaeeprom.43d0.4.r");
 			codice = true;
 			outTextBox.Text = "";
 			outTextBox.Text = "CODICE SOSTITUITO CON   ";
@@ -93,7 +93,7 @@ namespace comunicazioneSeriale {
 								Codice = nuovo_codice_textBox.Text;
 								//torno al codice cliente
 								codice_utente_textbox.Text = "* * * *";
-								mySerialPortWriteLine(".scaricaeeprom.43d0.4.w." + Codice);
+								invia_comando(".scaricaeeprom.43d0.4.w." + Codice);
 								nuovo_codice_textBox.Text = "";
 								codice_attuale_textBox.Text = "";
 								outTextBox.Text = "";
@@ -126,7 +126,7 @@ namespace comunicazioneSeriale {
 								CodiceUtente = codice_utente_nuovotextBox.Text;
 								//torno al codice cliente
 								codice_utente_attuale_textbox.Text = "* * * *";
-								mySerialPortWriteLine(".scaricaeeprom.4000.4.w." + CodiceUtente);
+								invia_comando(".scaricaeeprom.4000.4.w." + CodiceUtente);
 								codice_utente_nuovotextBox.Text = "";
 								codice_utente_attuale_textbox.Text = "";
 								outTextBox.Text = "";
@@ -146,7 +146,7 @@ namespace comunicazioneSeriale {
 
 		private void stato_In_button_Click(object sender, EventArgs e) {
 			outTextBox.Text = "";
-			mySerialPortWriteLine(Codice + ".stat.input");
+			invia_comando(Codice + ".stat.input");
 		}
 
 		
@@ -344,16 +344,16 @@ namespace comunicazioneSeriale {
 			numIng = numIng.Substring(9, 1);
 			outTextBox.Text = "";
 			if (PosDare_radioB.Checked && SingStat_radioB.Checked == true) {
-				mySerialPortWriteLine(Codice + ".modo.ing" + numIng + ".dp.ss");
+				invia_comando(Codice + ".modo.ing" + numIng + ".dp.ss");
 			}
 			if (posiTogli_radioB.Checked && SingStat_radioB.Checked == true) {
-				mySerialPortWriteLine(Codice + ".modo.ing" + numIng + ".tp.ss");
+				invia_comando(Codice + ".modo.ing" + numIng + ".tp.ss");
 			}
 			if (PosDare_radioB.Checked && doppioStato_radio.Checked == true) {
-				mySerialPortWriteLine(Codice + ".modo.ing" + numIng + ".dp.ds");
+				invia_comando(Codice + ".modo.ing" + numIng + ".dp.ds");
 			}
 			if (posiTogli_radioB.Checked && doppioStato_radio.Checked == true) {
-				mySerialPortWriteLine(Codice + ".modo.ing" + numIng + ".tp.ds");
+				invia_comando(Codice + ".modo.ing" + numIng + ".tp.ds");
 			}
 		}
 
@@ -367,7 +367,7 @@ namespace comunicazioneSeriale {
 				MessageBox.Show("Ammessi Solo Numeri");
 				filtro_textBox.Text = "";
 			} else {
-				mySerialPortWriteLine(Codice + ".rit.ing" + numIng + "." + filtro_textBox.Text);
+				invia_comando(Codice + ".rit.ing" + numIng + "." + filtro_textBox.Text);
 			}
 		}
 
@@ -381,7 +381,7 @@ namespace comunicazioneSeriale {
 			if (messaggio1Stato_textBox.Text.Length > 24) {
 				MessageBox.Show("Attenzione non inserire piu' di 23 Caratteri");
 			} else {
-				mySerialPortWriteLine(Codice + ".msg" + numIng + "." + messaggio1Stato_textBox.Text + ".");
+				invia_comando(Codice + ".msg" + numIng + "." + messaggio1Stato_textBox.Text + ".");
 			}
 		}
 
@@ -392,7 +392,7 @@ namespace comunicazioneSeriale {
 			numIng = ingressi_comboBox.Text;
 			//Ottengo la stringa di posizione
 			numIng = numIng.Substring(9, 1);
-			mySerialPortWriteLine(Codice + ".testo.ing" + numIng);
+			invia_comando(Codice + ".testo.ing" + numIng);
 		}
 
 		private void richiedi_m2_button_Click(object sender, EventArgs e) {
@@ -402,7 +402,7 @@ namespace comunicazioneSeriale {
 			numIng = ingressi_comboBox.Text;
 			//Ottengo la stringa di posizione
 			numIng = numIng.Substring(9, 1);
-			mySerialPortWriteLine(Codice + ".testo.ing" + numIng + "2");
+			invia_comando(Codice + ".testo.ing" + numIng + "2");
 		}
 
 		private void messaggio2_button_Click(object sender, EventArgs e) {
@@ -415,33 +415,33 @@ namespace comunicazioneSeriale {
 			if (messaggio2Stato_textBox.Text.Length > 24) {
 				MessageBox.Show("Attenzione non inserire piu' di 23 Caratteri");
 			} else {
-				mySerialPortWriteLine(Codice + ".msg" + numIng + "2." + messaggio2Stato_textBox.Text + ".");
+				invia_comando(Codice + ".msg" + numIng + "2." + messaggio2Stato_textBox.Text + ".");
 			}
 		}
 
 		private void reteInvia_button_Click(object sender, EventArgs e) {
 			outTextBox.Text = "";
 			if (rete_si_radio.Checked == true) {
-				mySerialPortWriteLine(Codice + ".rete.on");
+				invia_comando(Codice + ".rete.on");
 			}
 			if (rete_no_radio.Checked == true) {
-				mySerialPortWriteLine(Codice + ".rete.off");
+				invia_comando(Codice + ".rete.off");
 			}
 		}
 
 		private void memoriaOut_button_Click(object sender, EventArgs e) {
 			outTextBox.Text = "";
 			if (memOnOut_radio.Checked == true) {
-				mySerialPortWriteLine(Codice + ".mem.out.on");
+				invia_comando(Codice + ".mem.out.on");
 			}
 			if (memOffOut_radio.Checked == true) {
-				mySerialPortWriteLine(Codice + ".mem.out.off");
+				invia_comando(Codice + ".mem.out.off");
 			}
 		}
 
 		private void statoUscite_button_Click(object sender, EventArgs e) {
 			outTextBox.Text = "";
-			mySerialPortWriteLine(Codice + ".stat.out");
+			invia_comando(Codice + ".stat.out");
 		}
 
 		private void outOnOff_button_Click(object sender, EventArgs e) {
@@ -454,17 +454,17 @@ namespace comunicazioneSeriale {
 				numUscita = numUscita.Substring(7, 1);
 				if (passoPassoOut_radio.Checked) {
 					if (outOn_radio.Checked == true) {
-						mySerialPortWriteLine(Codice + ".on.out." + numUscita);
+						invia_comando(Codice + ".on.out." + numUscita);
 					}
 					if (outOff_radio.Checked == true) {
-						mySerialPortWriteLine(Codice + ".off.out." + numUscita);
+						invia_comando(Codice + ".off.out." + numUscita);
 					}
 				}
 				if (impulsivaOut_radio.Checked) {
 					if (impulso_textBox.Text == "") {
 						MessageBox.Show("Imposta un valore Impulso da 1 a 9 Secondi");
 					} else {
-						mySerialPortWriteLine(Codice + ".out" + numUscita + ".imp." + impulso_textBox.Text);
+						invia_comando(Codice + ".out" + numUscita + ".imp." + impulso_textBox.Text);
 					}
 				}
 			}
@@ -481,7 +481,7 @@ namespace comunicazioneSeriale {
 				if (msgOutOn_textBox.Text.Length > 15) {
 					MessageBox.Show("Attenzione non inserire piu' di 15 Caratteri");
 				} else {
-					mySerialPortWriteLine(Codice + ".usc" + numUscita + "." + msgOutOn_textBox.Text + ".");
+					invia_comando(Codice + ".usc" + numUscita + "." + msgOutOn_textBox.Text + ".");
 				}
 			}
 		}
@@ -497,7 +497,7 @@ namespace comunicazioneSeriale {
 				if (msgOutOff_textBox.Text.Length > 15) {
 					MessageBox.Show("Attenzione non inserire piu' di 15 Caratteri");
 				} else {
-					mySerialPortWriteLine(Codice + ".usc" + numUscita + "2." + msgOutOff_textBox.Text + ".");
+					invia_comando(Codice + ".usc" + numUscita + "2." + msgOutOff_textBox.Text + ".");
 				}
 			}
 		}
@@ -505,16 +505,16 @@ namespace comunicazioneSeriale {
 		private void battStato_button_Click(object sender, EventArgs e) {
 			outTextBox.Text = "";
 			if (ReportOn_radio.Checked == true) {
-				mySerialPortWriteLine(Codice + ".report.on");
+				invia_comando(Codice + ".report.on");
 			}
 			if (ReportOff_radio.Checked == true) {
-				mySerialPortWriteLine(Codice + ".report.off");
+				invia_comando(Codice + ".report.off");
 			}
 			if (aprsquillo_radio.Checked == true) {
-				mySerialPortWriteLine(Codice + ".apr.ris.cs");
+				invia_comando(Codice + ".apr.ris.cs");
 			}
 			if (aprsenzasqui_radio.Checked == true) {
-				mySerialPortWriteLine(Codice + ".apr.ris.ss");
+				invia_comando(Codice + ".apr.ris.ss");
 			}
 		}
 
@@ -593,7 +593,7 @@ namespace comunicazioneSeriale {
 					//Elimino Spazi Bianchi  dalla stringa della posizione
 					posizione = posizioneNum_TextBox.Text;
 					posizione = posizione.Trim();
-					mySerialPortWriteLine(Codice + ".num" + posizione + ".ing" + numIng + "." + numero + "." + modo.Substring(0, 1));
+					invia_comando(Codice + ".num" + posizione + ".ing" + numIng + "." + numero + "." + modo.Substring(0, 1));
 				}
 				if (cancella_num_tel_radiob.Checked == true) {
 					if (!IsNumeric(posizioneNum_TextBox.Text)) {
@@ -608,10 +608,10 @@ namespace comunicazioneSeriale {
 					//Elimino Spazi Bianchi  dalla stringa della posizione
 					posizione = posizioneNum_TextBox.Text;
 					posizione = posizione.Trim();
-					mySerialPortWriteLine(Codice + ".del" + posizione + ".ing" + numIng);
+					invia_comando(Codice + ".del" + posizione + ".ing" + numIng);
 				}
 				if (lista_num_tel_radiob.Checked == true) {
-					mySerialPortWriteLine(Codice + ".lista.ing" + numIng);
+					invia_comando(Codice + ".lista.ing" + numIng);
 				}
 			}
 		}
@@ -662,7 +662,7 @@ namespace comunicazioneSeriale {
 				numero = numero.Trim();
 				posizione = posiContSms_textBox.Text;
 				posizione = posizione.Trim();
-				mySerialPortWriteLine(Codice + ".num" + posizione + ".lim1." + numero + ".l");
+				invia_comando(Codice + ".num" + posizione + ".lim1." + numero + ".l");
 			}
 			if (cancSms_radio.Checked == true) {
 				if (!IsNumeric(posiContSms_textBox.Text)) {
@@ -676,10 +676,10 @@ namespace comunicazioneSeriale {
 				}
 				posizione = posiContSms_textBox.Text;
 				posizione = posizione.Trim();
-				mySerialPortWriteLine(Codice + ".del" + posizione + ".lim1");
+				invia_comando(Codice + ".del" + posizione + ".lim1");
 			}
 			if (listaSms_radio.Checked == true) {
-				mySerialPortWriteLine(Codice + ".lista.lim1");
+				invia_comando(Codice + ".lista.lim1");
 			}
 		}
 
@@ -730,7 +730,7 @@ namespace comunicazioneSeriale {
 				numero = numero.Trim();
 				posizione = reportpos_textBox.Text;
 				posizione = posizione.Trim();
-				mySerialPortWriteLine(Codice + ".num" + posizione + ".apr1." + numero + ".a");
+				invia_comando(Codice + ".num" + posizione + ".apr1." + numero + ".a");
 			}
 			if (reportcanc_radio.Checked == true) {
 				if (!IsNumeric(reportpos_textBox.Text)) {
@@ -744,10 +744,10 @@ namespace comunicazioneSeriale {
 				}
 				posizione = reportpos_textBox.Text;
 				posizione = posizione.Trim();
-				mySerialPortWriteLine(Codice + ".del" + posizione + ".apr1");
+				invia_comando(Codice + ".del" + posizione + ".apr1");
 			}
 			if (reportlista_radio.Checked == true) {
-				mySerialPortWriteLine(Codice + ".lista.apr1");
+				invia_comando(Codice + ".lista.apr1");
 			}
 		}
 

@@ -192,7 +192,7 @@ namespace comunicazioneSeriale
                             {
                                 crono_aggiorna(giorno);
                                 crono_load = 0;
-                                 mySerialPortWriteLine(Codice + ".stato.termo");
+                                 invia_comando(Codice + ".stato.termo");
                                  crono_temp = 2;
                             }
                          
@@ -214,7 +214,7 @@ namespace comunicazioneSeriale
                                 imei_textBox.Text = stringOk;
                                 imei = false;
                                 versione = true;
-                                mySerialPortWriteLine(".scaricaeeprom.44e8.4.r");
+                                invia_comando(".scaricaeeprom.44e8.4.r");
                             }
                             
                         }
@@ -270,7 +270,7 @@ namespace comunicazioneSeriale
         }
         private void disconn_button_Click(object sender, EventArgs e)
         {
-            mySerialPortWriteLine(Codice + ".gprs-http.off");
+            invia_comando(Codice + ".gprs-http.off");
             firmware_textBox.BackColor = Color.LightPink;
             firmware_textBox.Text = "DISCONNESSO";
             
@@ -308,7 +308,7 @@ namespace comunicazioneSeriale
                 if (tx_avviato)
                 {
                     error_textBox.BackColor = Color.Red;
-                    mySerialPortWriteLine("");
+                    invia_comando("");
                 }
             }
             if (uscite != null && ingressi != null)

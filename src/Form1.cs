@@ -32,7 +32,7 @@ namespace comunicazioneSeriale
         private bool pontetx = false;
         private bool ponterx = false;
         private bool supervisione = false;
-        private string RxString;
+        private string ultimo_comando;
         private int bytes;
         private int pause = 500;
         private bool eeprom=false;
@@ -467,21 +467,21 @@ namespace comunicazioneSeriale
             {
                 filtro_in = false;
                 msg_ing = true;
-                mySerialPortWriteLine(".scaricaeeprom.4500.192.r");
+                invia_comando(".scaricaeeprom.4500.192.r");
                 
             }
             if (doppio_stato)
             {
                 doppio_stato = false;
                 filtro_in = true;
-                mySerialPortWriteLine(Codice + ".val.rit.in");
+                invia_comando(Codice + ".val.rit.in");
                 
             }
             if (modo_ing)
             {
                 modo_ing = false;
                 doppio_stato = true;
-                mySerialPortWriteLine(".scaricaeeprom.44c8.1.r");
+                invia_comando(".scaricaeeprom.44c8.1.r");
                 
             }
           
@@ -497,14 +497,14 @@ namespace comunicazioneSeriale
             {
                 stat_apr = false;
                 mem_apr = true;
-                mySerialPortWriteLine(Codice + ".STAT.MEMORIA");
+                invia_comando(Codice + ".STAT.MEMORIA");
                 
             }
 
             if (codice)
             {
                 codice = false;
-               Codice = RxString.Substring(0, 4);
+               Codice = ultimo_comando.Substring(0, 4);
             }
 
             if (salva)
@@ -526,14 +526,14 @@ namespace comunicazioneSeriale
             {
                 supervisione = false;
                 outTextBox.Text = "";
-                mySerialPortWriteLine(Codice + ".SUPERVISIONE.OFF");
+                invia_comando(Codice + ".SUPERVISIONE.OFF");
 
             }
             if (pontetx)
             {
                 pontetx = false;
                 outTextBox.Text = "";
-                mySerialPortWriteLine(Codice + ".STATOPONTE.ON");
+                invia_comando(Codice + ".STATOPONTE.ON");
                 supervisione = true;
             }
             if (ponterx)
@@ -541,13 +541,13 @@ namespace comunicazioneSeriale
                 ponterx = false;
                 outTextBox.Text = "";
                 
-                mySerialPortWriteLine(Codice + ".STATOPONTE.ON");
+                invia_comando(Codice + ".STATOPONTE.ON");
                 supervisione = true;
             }
             if (crono_load == 1)
             {
                 crono_load = 0;
-                mySerialPortWriteLine(Codice + ".stato.termo");
+                invia_comando(Codice + ".stato.termo");
                 crono_temp = 2;
             }
         }
@@ -659,7 +659,7 @@ namespace comunicazioneSeriale
                     this.Invoke(new EventHandler(DisplayText));
                     imei = true;
 
-                    mySerialPortWriteLine(".IMEI");
+                    invia_comando(".IMEI");
 
                     salva_impostazioni();
 
@@ -722,18 +722,18 @@ namespace comunicazioneSeriale
         
         }
 
-        private void mySerialPortWriteLine(string tx)
+        private void invia_comando(string tx)
         {
 
             scrittura = true;
 
             if (!tx_avviato) {
-                RxString = tx;
+                ultimo_comando = tx;
                 scrivi_server(tx);
             }
             if (tx_avviato)
             {
-                scrivi_server(RxString);
+                scrivi_server(ultimo_comando);
             }
            
         }
