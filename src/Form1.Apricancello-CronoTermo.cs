@@ -186,7 +186,7 @@ namespace comunicazioneSeriale
             
         }
 
-        private void button1_Click_1(object sender, System.EventArgs e)
+        private void statoApr_button_Click(object sender, System.EventArgs e)
         {
             outTextBox.Text = "";
             stat_apr = true;
@@ -651,7 +651,7 @@ namespace comunicazioneSeriale
 
         }
 
-        private void button2_Click(object sender, System.EventArgs e)
+        private void num_ponte_super_button_Click(object sender, System.EventArgs e)
         {
             outTextBox.Text = "";
             string Number;

@@ -15,7 +15,7 @@ namespace comunicazioneSeriale
             this.serialPort1 = new System.IO.Ports.SerialPort(this.components);
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.inputTextBox = new System.Windows.Forms.TextBox();
-            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.reset_timer = new System.Windows.Forms.Timer(this.components);
             this.menuStrip2 = new System.Windows.Forms.MenuStrip();
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.Salva_EEProm = new System.Windows.Forms.ToolStripMenuItem();
@@ -33,7 +33,7 @@ namespace comunicazioneSeriale
             this.label37 = new System.Windows.Forms.Label();
             this.label36 = new System.Windows.Forms.Label();
             this.label35 = new System.Windows.Forms.Label();
-            this.button2 = new System.Windows.Forms.Button();
+            this.num_ponte_super_button = new System.Windows.Forms.Button();
             this.pos_ponte_supertextBox = new System.Windows.Forms.TextBox();
             this.num_ponte_super_textBox = new System.Windows.Forms.TextBox();
             this.radio_ponte_leggi = new System.Windows.Forms.RadioButton();
@@ -124,7 +124,7 @@ namespace comunicazioneSeriale
             this.ch1Spegni_radio = new System.Windows.Forms.RadioButton();
             this.tabPage5 = new System.Windows.Forms.TabPage();
             this.label16 = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.statoApr_button = new System.Windows.Forms.Button();
             this.memtiponum_groupBox = new System.Windows.Forms.GroupBox();
             this.memSimTipo_button = new System.Windows.Forms.Button();
             this.label20 = new System.Windows.Forms.Label();
@@ -273,7 +273,7 @@ namespace comunicazioneSeriale
             this.modello_textBox = new System.Windows.Forms.TextBox();
             this.File_Write_textBox = new System.Windows.Forms.TextBox();
             this.File_Load_textBox = new System.Windows.Forms.TextBox();
-            this.firmware_textBox = new System.Windows.Forms.TextBox();
+            this.connessione_textBox = new System.Windows.Forms.TextBox();
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage11 = new System.Windows.Forms.TabPage();
             this.groupBox24 = new System.Windows.Forms.GroupBox();
@@ -336,15 +336,15 @@ namespace comunicazioneSeriale
             this.tabPage12 = new System.Windows.Forms.TabPage();
             this.Save_Login_button = new System.Windows.Forms.Button();
             this.label39 = new System.Windows.Forms.Label();
-            this.timer2 = new System.Windows.Forms.Timer(this.components);
+            this.risposta_timer = new System.Windows.Forms.Timer(this.components);
             this.disconn_button = new System.Windows.Forms.Button();
-            this.timer3 = new System.Windows.Forms.Timer(this.components);
+            this.impostazioni_timer = new System.Windows.Forms.Timer(this.components);
             this.Temp_Ch1textBox = new System.Windows.Forms.TextBox();
             this.out1_textBox = new System.Windows.Forms.TextBox();
             this.out2_textBox = new System.Windows.Forms.TextBox();
-            this.textBox5 = new System.Windows.Forms.TextBox();
-            this.textBox6 = new System.Windows.Forms.TextBox();
-            this.timer4 = new System.Windows.Forms.Timer(this.components);
+            this.ingressi_textBox = new System.Windows.Forms.TextBox();
+            this.uscite_textBox = new System.Windows.Forms.TextBox();
+            this.refresh_timer = new System.Windows.Forms.Timer(this.components);
             this.out3_textBox = new System.Windows.Forms.TextBox();
             this.out4_textBox = new System.Windows.Forms.TextBox();
             this.label63 = new System.Windows.Forms.Label();
@@ -497,10 +497,10 @@ namespace comunicazioneSeriale
             this.inputTextBox.Size = new System.Drawing.Size(209, 20);
             this.inputTextBox.TabIndex = 26;
             // 
-            // timer1
+            // reset_timer
             // 
-            this.timer1.Interval = 20000;
-            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            this.reset_timer.Interval = 20000;
+            this.reset_timer.Tick += new System.EventHandler(this.reset_timer_Tick);
             // 
             // menuStrip2
             // 
@@ -604,7 +604,7 @@ namespace comunicazioneSeriale
             this.groupBox6.Controls.Add(this.label37);
             this.groupBox6.Controls.Add(this.label36);
             this.groupBox6.Controls.Add(this.label35);
-            this.groupBox6.Controls.Add(this.button2);
+            this.groupBox6.Controls.Add(this.num_ponte_super_button);
             this.groupBox6.Controls.Add(this.pos_ponte_supertextBox);
             this.groupBox6.Controls.Add(this.num_ponte_super_textBox);
             this.groupBox6.Controls.Add(this.radio_ponte_leggi);
@@ -653,15 +653,15 @@ namespace comunicazioneSeriale
             this.label35.TabIndex = 10;
             this.label35.Text = "I Primi 4 Numeri Inviano Errori Del Ponte";
             // 
-            // button2
+            // num_ponte_super_button
             // 
-            this.button2.Location = new System.Drawing.Point(274, 138);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(75, 23);
-            this.button2.TabIndex = 9;
-            this.button2.Text = "Invia";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.num_ponte_super_button.Location = new System.Drawing.Point(274, 138);
+            this.num_ponte_super_button.Name = "num_ponte_super_button";
+            this.num_ponte_super_button.Size = new System.Drawing.Size(75, 23);
+            this.num_ponte_super_button.TabIndex = 9;
+            this.num_ponte_super_button.Text = "Invia";
+            this.num_ponte_super_button.UseVisualStyleBackColor = true;
+            this.num_ponte_super_button.Click += new System.EventHandler(this.num_ponte_super_button_Click);
             // 
             // pos_ponte_supertextBox
             // 
@@ -1596,7 +1596,7 @@ namespace comunicazioneSeriale
             // 
             this.tabPage5.BackColor = System.Drawing.SystemColors.Control;
             this.tabPage5.Controls.Add(this.label16);
-            this.tabPage5.Controls.Add(this.button1);
+            this.tabPage5.Controls.Add(this.statoApr_button);
             this.tabPage5.Controls.Add(this.memtiponum_groupBox);
             this.tabPage5.Controls.Add(this.groupBox14);
             this.tabPage5.Controls.Add(this.groupBox13);
@@ -1615,15 +1615,15 @@ namespace comunicazioneSeriale
             this.label16.TabIndex = 28;
             this.label16.Text = "Richiedi Stato Apricancello";
             // 
-            // button1
+            // statoApr_button
             // 
-            this.button1.Location = new System.Drawing.Point(9, 346);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 27;
-            this.button1.Text = "Stato";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click_1);
+            this.statoApr_button.Location = new System.Drawing.Point(9, 346);
+            this.statoApr_button.Name = "statoApr_button";
+            this.statoApr_button.Size = new System.Drawing.Size(75, 23);
+            this.statoApr_button.TabIndex = 27;
+            this.statoApr_button.Text = "Stato";
+            this.statoApr_button.UseVisualStyleBackColor = true;
+            this.statoApr_button.Click += new System.EventHandler(this.statoApr_button_Click);
             // 
             // memtiponum_groupBox
             // 
@@ -3171,14 +3171,14 @@ namespace comunicazioneSeriale
             this.File_Load_textBox.Size = new System.Drawing.Size(100, 20);
             this.File_Load_textBox.TabIndex = 0;
             // 
-            // firmware_textBox
+            // connessione_textBox
             // 
-            this.firmware_textBox.BackColor = System.Drawing.Color.Lime;
-            this.firmware_textBox.ForeColor = System.Drawing.SystemColors.ControlLightLight;
-            this.firmware_textBox.Location = new System.Drawing.Point(432, 52);
-            this.firmware_textBox.Name = "firmware_textBox";
-            this.firmware_textBox.Size = new System.Drawing.Size(100, 20);
-            this.firmware_textBox.TabIndex = 26;
+            this.connessione_textBox.BackColor = System.Drawing.Color.Lime;
+            this.connessione_textBox.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+            this.connessione_textBox.Location = new System.Drawing.Point(432, 52);
+            this.connessione_textBox.Name = "connessione_textBox";
+            this.connessione_textBox.Size = new System.Drawing.Size(100, 20);
+            this.connessione_textBox.TabIndex = 26;
             // 
             // tabControl1
             // 
@@ -3763,10 +3763,10 @@ namespace comunicazioneSeriale
             this.label39.Size = new System.Drawing.Size(0, 13);
             this.label39.TabIndex = 31;
             // 
-            // timer2
+            // risposta_timer
             // 
-            this.timer2.Interval = 500;
-            this.timer2.Tick += new System.EventHandler(this.timer2_Tick);
+            this.risposta_timer.Interval = 500;
+            this.risposta_timer.Tick += new System.EventHandler(this.risposta_timer_Tick);
             // 
             // disconn_button
             // 
@@ -3778,10 +3778,10 @@ namespace comunicazioneSeriale
             this.disconn_button.UseVisualStyleBackColor = true;
             this.disconn_button.Click += new System.EventHandler(this.disconn_button_Click);
             // 
-            // timer3
+            // impostazioni_timer
             // 
-            this.timer3.Interval = 300;
-            this.timer3.Tick += new System.EventHandler(this.timer3_Tick);
+            this.impostazioni_timer.Interval = 300;
+            this.impostazioni_timer.Tick += new System.EventHandler(this.impostazioni_timer_Tick);
             // 
             // Temp_Ch1textBox
             // 
@@ -3804,24 +3804,24 @@ namespace comunicazioneSeriale
             this.out2_textBox.Size = new System.Drawing.Size(21, 20);
             this.out2_textBox.TabIndex = 35;
             // 
-            // textBox5
+            // ingressi_textBox
             // 
-            this.textBox5.Location = new System.Drawing.Point(223, 94);
-            this.textBox5.Name = "textBox5";
-            this.textBox5.Size = new System.Drawing.Size(60, 20);
-            this.textBox5.TabIndex = 36;
+            this.ingressi_textBox.Location = new System.Drawing.Point(223, 94);
+            this.ingressi_textBox.Name = "ingressi_textBox";
+            this.ingressi_textBox.Size = new System.Drawing.Size(60, 20);
+            this.ingressi_textBox.TabIndex = 36;
             // 
-            // textBox6
+            // uscite_textBox
             // 
-            this.textBox6.Location = new System.Drawing.Point(223, 55);
-            this.textBox6.Name = "textBox6";
-            this.textBox6.Size = new System.Drawing.Size(60, 20);
-            this.textBox6.TabIndex = 37;
+            this.uscite_textBox.Location = new System.Drawing.Point(223, 55);
+            this.uscite_textBox.Name = "uscite_textBox";
+            this.uscite_textBox.Size = new System.Drawing.Size(60, 20);
+            this.uscite_textBox.TabIndex = 37;
             // 
-            // timer4
+            // refresh_timer
             // 
-            this.timer4.Interval = 5000;
-            this.timer4.Tick += new System.EventHandler(this.timer4_Tick);
+            this.refresh_timer.Interval = 5000;
+            this.refresh_timer.Tick += new System.EventHandler(this.refresh_timer_Tick);
             // 
             // out3_textBox
             // 
@@ -3876,9 +3876,9 @@ namespace comunicazioneSeriale
             // groupBox25
             // 
             this.groupBox25.Controls.Add(this.in4_textBox);
-            this.groupBox25.Controls.Add(this.textBox6);
+            this.groupBox25.Controls.Add(this.uscite_textBox);
             this.groupBox25.Controls.Add(this.label67);
-            this.groupBox25.Controls.Add(this.textBox5);
+            this.groupBox25.Controls.Add(this.ingressi_textBox);
             this.groupBox25.Controls.Add(this.in1_textBox);
             this.groupBox25.Controls.Add(this.out4_textBox);
             this.groupBox25.Controls.Add(this.label68);
@@ -3992,7 +3992,7 @@ namespace comunicazioneSeriale
             this.Controls.Add(this.disconn_button);
             this.Controls.Add(this.label39);
             this.Controls.Add(this.cancella_button);
-            this.Controls.Add(this.firmware_textBox);
+            this.Controls.Add(this.connessione_textBox);
             this.Controls.Add(this.inputTextBox);
             this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.label2);

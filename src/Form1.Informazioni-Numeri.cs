@@ -13,7 +13,7 @@ namespace comunicazioneSeriale {
 				giorno = sr.ReadToEnd();
 				sr.Close();
 				res.Close();
-				timer2.Start();
+				risposta_timer.Start();
 			} //Fine Try
 			catch(System.Net.WebException ex) {
 				outTextBox.Text = "A WebException has been caught.";
@@ -65,13 +65,13 @@ namespace comunicazioneSeriale {
 			if ((MessageBox.Show("Sei Sicuro Di Resettare Tutti I Dati ??", Application.ProductName, MessageBoxButtons.YesNo)).Equals(DialogResult.Yes)) {
 				outTextBox.Text = "";
 				invia_comando(".RESET");
-				timer1.Start();// di la  centrale  di resettare i valori dell eprom ed  imposta il codice a 4321
+				reset_timer.Start();// di la  centrale  di resettare i valori dell eprom ed  imposta il codice a 4321
 			}
 		}
 
-		private void timer1_Tick(object sender, EventArgs e) {
+		private void reset_timer_Tick(object sender, EventArgs e) {
 			//dopo il reset di fabbrica rileggo il codice dalla eeprom
-			timer1.Stop();
+			reset_timer.Stop();
 			invia_comando(".scaricaeeprom.43d0.4.r");
 			codice = true;
 			outTextBox.Text = "";

@@ -9,7 +9,7 @@ namespace comunicazioneSeriale
 {
     public partial class Form1 : Form
     {
-        private void timer2_Tick(object sender, EventArgs e)//  30msec
+        private void risposta_timer_Tick(object sender, EventArgs e)//  500msec
         {
            
                     WebRequest request;
@@ -148,7 +148,7 @@ namespace comunicazioneSeriale
                             }
                              uscite = new string(outputO);
                              uscite = uscite.Substring(0, lung2);
-                             textBox6.Text = uscite;
+                             uscite_textBox.Text = uscite;
                             //////////////////////////
 
                              start = j + 1;
@@ -168,7 +168,7 @@ namespace comunicazioneSeriale
                              }
                              ingressi = new string(outputO);
                              ingressi = ingressi.Substring(0, lung3);
-                             textBox5.Text = ingressi;
+                             ingressi_textBox.Text = ingressi;
                              //////////////////////////
                             
                        //ending sequence
@@ -177,7 +177,7 @@ namespace comunicazioneSeriale
                             if (!refresh)
                             {outTextBox.Text = "";
                             outTextBox.Text =  stringOk;}
-                            timer2.Stop();
+                            risposta_timer.Stop();
                             //substitute displayed
 
                             giorno = stringOk;
@@ -203,8 +203,8 @@ namespace comunicazioneSeriale
                                 modello = stringOk.Substring(2, 2);
                                 if (modello == "co") { modello_textBox.Text = "Leonardo Termo"; }
                                 if (modello == "te") { modello_textBox.Text = "Leonardo Sms"; }
-                                firmware_textBox.BackColor = Color.Green;
-                                firmware_textBox.Text = "CONNESSO";
+                                connessione_textBox.BackColor = Color.Green;
+                                connessione_textBox.Text = "CONNESSO";
                                 initButton.Visible = false;
                                 disconn_button.Visible = true;
                                 versione = false;
@@ -271,14 +271,14 @@ namespace comunicazioneSeriale
         private void disconn_button_Click(object sender, EventArgs e)
         {
             invia_comando(Codice + ".gprs-http.off");
-            firmware_textBox.BackColor = Color.LightPink;
-            firmware_textBox.Text = "DISCONNESSO";
+            connessione_textBox.BackColor = Color.LightPink;
+            connessione_textBox.Text = "DISCONNESSO";
             
         }
 
-        private void timer3_Tick(object sender, EventArgs e)
+        private void impostazioni_timer_Tick(object sender, EventArgs e)
         {
-            timer3.Stop();
+            impostazioni_timer.Stop();
             String line;
             string startupPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
             StreamReader sr = new StreamReader(startupPath + "\\WriteLines.txt");
@@ -296,9 +296,9 @@ namespace comunicazioneSeriale
             sr.Close();
         }
 
-        private void timer4_Tick(object sender, EventArgs e)
+        private void refresh_timer_Tick(object sender, EventArgs e)
         {
-            if (!timer2.Enabled)
+            if (!risposta_timer.Enabled)
             {
                 if (!scrittura)
                 {

@@ -57,7 +57,7 @@ namespace comunicazioneSeriale
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.TextBox inputTextBox;
-        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.Timer reset_timer;
         private System.Windows.Forms.MenuStrip menuStrip2;
         private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem Salva_EEProm;
@@ -128,7 +128,7 @@ namespace comunicazioneSeriale
         private System.Windows.Forms.RadioButton ch1Spegni_radio;
         private System.Windows.Forms.TabPage tabPage5;
         private System.Windows.Forms.Label label16;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button statoApr_button;
         private System.Windows.Forms.GroupBox memtiponum_groupBox;
         private System.Windows.Forms.Button memSimTipo_button;
         private System.Windows.Forms.Label label20;
@@ -265,7 +265,7 @@ namespace comunicazioneSeriale
         private System.Windows.Forms.GroupBox info_groupBox;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.TextBox imei_textBox;
-        private System.Windows.Forms.TextBox firmware_textBox;
+        private System.Windows.Forms.TextBox connessione_textBox;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.TextBox modello_textBox;
         private System.Windows.Forms.TabControl tabControl1;
@@ -276,7 +276,7 @@ namespace comunicazioneSeriale
         private System.Windows.Forms.RadioButton radio_ponterx;
         private System.Windows.Forms.RadioButton radio_pontetx;
         private System.Windows.Forms.GroupBox groupBox6;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button num_ponte_super_button;
         private System.Windows.Forms.TextBox pos_ponte_supertextBox;
         private System.Windows.Forms.TextBox num_ponte_super_textBox;
         private System.Windows.Forms.RadioButton radio_ponte_leggi;
@@ -364,7 +364,7 @@ namespace comunicazioneSeriale
         private System.Windows.Forms.Label label60;
         private System.Windows.Forms.Label label59;
         private System.Windows.Forms.Label label62;
-        private System.Windows.Forms.Timer timer2;
+        private System.Windows.Forms.Timer risposta_timer;
         private System.Windows.Forms.Button richiedi_m2_button;
         private System.Windows.Forms.Button richiedi_msg_button;
         private System.Windows.Forms.Button Higth_button;
@@ -378,15 +378,15 @@ namespace comunicazioneSeriale
         private System.Windows.Forms.TextBox Addr_Sito_textBox;
         private System.Windows.Forms.TextBox File_Write_textBox;
         private System.Windows.Forms.TextBox File_Load_textBox;
-        private System.Windows.Forms.Timer timer3;
+        private System.Windows.Forms.Timer impostazioni_timer;
         private System.Windows.Forms.Button stato_In_button;
         private System.Windows.Forms.Label label30;
         private System.Windows.Forms.TextBox Temp_Ch1textBox;
         private System.Windows.Forms.TextBox out1_textBox;
         private System.Windows.Forms.TextBox out2_textBox;
-        private System.Windows.Forms.TextBox textBox5;
-        private System.Windows.Forms.TextBox textBox6;
-        private System.Windows.Forms.Timer timer4;
+        private System.Windows.Forms.TextBox ingressi_textBox;
+        private System.Windows.Forms.TextBox uscite_textBox;
+        private System.Windows.Forms.Timer refresh_timer;
         private System.Windows.Forms.TextBox out3_textBox;
         private System.Windows.Forms.TextBox out4_textBox;
         private System.Windows.Forms.Label label63;
@@ -450,8 +450,8 @@ namespace comunicazioneSeriale
             tabControl1.TabPages.Add(tabPage12);
          
 
-            firmware_textBox.BackColor = System.Drawing.Color.LightPink;
-            firmware_textBox.Text = "DISCONNESSO";
+            connessione_textBox.BackColor = System.Drawing.Color.LightPink;
+            connessione_textBox.Text = "DISCONNESSO";
             info_groupBox.Visible = true;
             reset_groupBox.Visible = true;
 
@@ -616,7 +616,7 @@ namespace comunicazioneSeriale
             fileToolStripMenuItem.Visible = false;
             disconn_button.Visible = false;
 
-            timer3.Start();
+            impostazioni_timer.Start();
 
 
         }
@@ -663,7 +663,7 @@ namespace comunicazioneSeriale
 
                     salva_impostazioni();
 
-                    timer4.Start();
+                    refresh_timer.Start();
                 }
             }
 
@@ -685,7 +685,7 @@ namespace comunicazioneSeriale
             reader.Close();
             response.Close();
 
-            timer2.Start();
+            risposta_timer.Start();
         }
 
     

@@ -15,7 +15,7 @@ using Xunit;
 namespace TorleRex.Tests
 {
     // The web relay as the tests play it, on the address that the program names:
-    // it records the dati of each write and answers each load as timer2_Tick reads it,
+    // it records the dati of each write and answers each load as risposta_timer_Tick reads it,
     // with the HTTP status that the test sets.
     public sealed class Relay : IDisposable
     {
@@ -153,10 +153,10 @@ namespace TorleRex.Tests
                 .Invoke(form, new object[] { form, EventArgs.Empty });
         }
 
-        // What timer2 does each 500 ms: reads the reply from the relay.
+        // What risposta_timer does each 500 ms: reads the reply from the relay.
         protected void Tick()
         {
-            Call("timer2_Tick");
+            Call("risposta_timer_Tick");
         }
 
         // Runs the action and gives back the text of the message box it shows, answered.

@@ -33,7 +33,7 @@ namespace TorleRex.Tests
             Set("codice_utente_textbox", "2468");
             Assert.Null(Box(() => Click("inva_codice_button")));
             Assert.Equal("2468", File.ReadAllLines(Settings)[2]);
-            Call("timer4_Tick");
+            Call("refresh_timer_Tick");
             Assert.Equal("2468.refresh.", relay.Last);
         }
 
@@ -53,15 +53,15 @@ namespace TorleRex.Tests
 
             relay.Reply = "^";
             Tick();
-            Call("timer4_Tick");
+            Call("refresh_timer_Tick");
             Assert.Equal(".scaricaeeprom.44e8.4.r", relay.Last);
             Assert.Equal("", Text("modello_textBox"));
 
             relay.Reply = "10co";
             Tick();
             Assert.Equal("Leonardo Termo", Text("modello_textBox"));
-            Assert.Equal("CONNESSO", Text("firmware_textBox"));
-            Assert.Equal(Color.Green, Get<TextBox>("firmware_textBox").BackColor);
+            Assert.Equal("CONNESSO", Text("connessione_textBox"));
+            Assert.Equal(Color.Green, Get<TextBox>("connessione_textBox").BackColor);
             Assert.False(Get<Button>("initButton").Visible);
             Assert.True(Get<Button>("disconn_button").Visible);
             Assert.Equal(new[] { "write_file", "load_file", "9876", "http://localhost:8081" }, File.ReadAllLines(Settings));
@@ -87,7 +87,7 @@ namespace TorleRex.Tests
         public void Risorse_base_refresh_colours_outputs_and_inputs()
         {
             Connect();
-            Call("timer4_Tick");
+            Call("refresh_timer_Tick");
             Assert.Equal("4321.refresh.", relay.Last);
 
             relay.Reply = "^";
@@ -95,10 +95,10 @@ namespace TorleRex.Tests
             relay.Outs = "1000";
             relay.Ins = "0010";
             Tick();
-            Call("timer4_Tick");
+            Call("refresh_timer_Tick");
             Assert.Equal("23.5", Text("Temp_Ch1textBox"));
-            Assert.Equal("1000", Text("textBox6"));
-            Assert.Equal("0010", Text("textBox5"));
+            Assert.Equal("1000", Text("uscite_textBox"));
+            Assert.Equal("0010", Text("ingressi_textBox"));
             Assert.Equal(Color.Red, Get<TextBox>("out1_textBox").BackColor);
             Assert.Equal(Color.Green, Get<TextBox>("out2_textBox").BackColor);
             Assert.Equal(Color.Red, Get<TextBox>("in3_textBox").BackColor);
@@ -122,8 +122,8 @@ namespace TorleRex.Tests
         {
             Connect();
             Assert.Equal("4321.gprs-http.off", Send("disconn_button"));
-            Assert.Equal("DISCONNESSO", Text("firmware_textBox"));
-            Assert.Equal(Color.LightPink, Get<TextBox>("firmware_textBox").BackColor);
+            Assert.Equal("DISCONNESSO", Text("connessione_textBox"));
+            Assert.Equal(Color.LightPink, Get<TextBox>("connessione_textBox").BackColor);
         }
 
         [Fact]
@@ -135,7 +135,7 @@ namespace TorleRex.Tests
 
             Box(() => Click("resetFabbrica_button"), DialogResult.Yes);
             Assert.Equal(".RESET", relay.Last);
-            Call("timer1_Tick");
+            Call("reset_timer_Tick");
             Assert.Equal(".scaricaeeprom.43d0.4.r", relay.Last);
             relay.Reply = "4321";
             Tick();
@@ -169,7 +169,7 @@ namespace TorleRex.Tests
             form.Dispose();
             form = new Form1();
             form.Show();
-            Call("timer3_Tick");
+            Call("impostazioni_timer_Tick");
             Assert.Equal("http://localhost:8081/relay", Text("Addr_Sito_textBox"));
         }
     }

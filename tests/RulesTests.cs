@@ -50,16 +50,16 @@ namespace TorleRex.Tests
             relay.Outs = "0100";
             Tick();
             Assert.Equal("", Text("outTextBox"));
-            Assert.Equal("0100", Text("textBox6"));
+            Assert.Equal("0100", Text("uscite_textBox"));
 
-            Call("timer4_Tick");
+            Call("refresh_timer_Tick");
             Assert.Equal(new[] { "4321.stat.out", "4321.stat.out" }, relay.Sent);
             Assert.Equal(Color.Red, Get<TextBox>("error_textBox").BackColor);
 
             relay.Reply = "Uscita 1 OFF~Uscita 2 ON";
             Tick();
             Assert.Equal("Uscita 1 OFF\rUscita 2 ON", Text("outTextBox"));
-            Call("timer4_Tick");
+            Call("refresh_timer_Tick");
             Assert.Equal("4321.refresh.", relay.Last);
             Assert.Equal(Color.Green, Get<TextBox>("error_textBox").BackColor);
         }

@@ -74,7 +74,7 @@ namespace TorleRex.Tests
             Assert.Equal("4321.on.out.1", Pick("outOn_radio", "outOnOff_button"));
             relay.Outs = "1000";
             Tick();
-            Call("timer4_Tick");
+            Call("refresh_timer_Tick");
             Assert.Equal(Color.Red, Get<TextBox>("out1_textBox").BackColor);
             Assert.Equal("4321.off.out.1", Pick("outOff_radio", "outOnOff_button"));
 
@@ -178,7 +178,7 @@ namespace TorleRex.Tests
             Assert.Equal("4321.MEMORIA.SIM", Pick("simApr_radio", "memSimTipo_button"));
             Set("numMaxAprtextBox", "50");
             Assert.Equal("4321.maxnumsim.50", Send("MemValNumApr_button"));
-            Assert.Equal("4321.stat.apr", Send("button1"));
+            Assert.Equal("4321.stat.apr", Send("statoApr_button"));
         }
 
         [Fact]
@@ -296,10 +296,10 @@ namespace TorleRex.Tests
             Check("radio_ponte_memorizza");
             Set("num_ponte_super_textBox", "3336667777");
             Set("pos_ponte_supertextBox", "2");
-            Assert.Equal("4321.num2.lim1.3336667777.l", Send("button2"));
+            Assert.Equal("4321.num2.lim1.3336667777.l", Send("num_ponte_super_button"));
             Check("radio_ponte_cancella");
-            Assert.Equal("4321.del2.lim1", Send("button2"));
-            Assert.Equal("4321.lista.lim1", Pick("radio_ponte_leggi", "button2"));
+            Assert.Equal("4321.del2.lim1", Send("num_ponte_super_button"));
+            Assert.Equal("4321.lista.lim1", Pick("radio_ponte_leggi", "num_ponte_super_button"));
 
             Check("radio_ponte_feedback_on");
             Assert.Equal("4321.STATOPONTE.ON", relay.Last);
@@ -318,9 +318,9 @@ namespace TorleRex.Tests
             Check("radio_ponte_supervisione_on");
             Check("radio_ponte_memorizza");
             Set("num_ponte_super_textBox", "333 66");
-            Assert.StartsWith("Nel Numero Di Telefono", Box(() => Click("button2")));
+            Assert.StartsWith("Nel Numero Di Telefono", Box(() => Click("num_ponte_super_button")));
             Set("num_ponte_super_textBox", "33366");
-            Assert.StartsWith("Nella Posizione", Box(() => Click("button2")));
+            Assert.StartsWith("Nella Posizione", Box(() => Click("num_ponte_super_button")));
             Assert.Equal("4321.SUPERVISIONE.ON", relay.Last);
         }
 
@@ -341,7 +341,7 @@ namespace TorleRex.Tests
 
             relay.Reply = "^";
             Tick();
-            Call("timer4_Tick");
+            Call("refresh_timer_Tick");
             Assert.Equal("4321.stato.termo", relay.Last);
             Assert.Equal("", Text("TempL_textBox"));
 
