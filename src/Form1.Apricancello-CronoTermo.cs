@@ -210,7 +210,7 @@ namespace comunicazioneSeriale
             invia_comando(Codice + ".temp.ch2");
         }
 
-        private void statoCh1_radio_CheckedChanged(object sender, System.EventArgs e)
+        private void statoCh_radio_CheckedChanged(object sender, System.EventArgs e)
         {            
            if(this.statoCh_radio.Checked  == true)
 			{
@@ -233,7 +233,7 @@ namespace comunicazioneSeriale
 
         private void sogliaCh1_button_Click(object sender, System.EventArgs e)
         {
-            string CmdPari = "";
+            string tipoSoglia = "";
             
             outTextBox.Text = "";
             
@@ -248,15 +248,15 @@ namespace comunicazioneSeriale
             sogliaValore = sogliaValore.Trim();
 			if(this.sogliaTipoCh1_comboBox.Text == "Raggiunta a Salire")
 			{
-                CmdPari = "sup";
+                tipoSoglia = "sup";
 
 			}
 			if(this.sogliaTipoCh1_comboBox.Text == "Raggiunta a Scendere")
 			{
-                CmdPari = "inf";
+                tipoSoglia = "inf";
 				
 			}
-            invia_comando(Codice + ".lim1." + CmdPari + "." + sogliaValore);
+            invia_comando(Codice + ".lim1." + tipoSoglia + "." + sogliaValore);
         }
 
         private void ch2Spegni_radio_CheckedChanged(object sender, System.EventArgs e)
@@ -272,7 +272,7 @@ namespace comunicazioneSeriale
 
         private void sogliaCh2_button_Click(object sender, System.EventArgs e)
         {
-            string CmdPari = "";
+            string tipoSoglia = "";
             
             outTextBox.Text = "";
             if(this.sogliaTipoCh2_comboBox.Text == "")
@@ -284,16 +284,16 @@ namespace comunicazioneSeriale
             sogliaValore = sogliaValore.Trim();
             if(this.sogliaTipoCh2_comboBox.Text == "Raggiunta a Salire")
 			{
-                CmdPari = "sup";
+                tipoSoglia = "sup";
 
 			}
 			if(this.sogliaTipoCh2_comboBox.Text == "Raggiunta a Scendere")
 			{
-                CmdPari = "inf";
+                tipoSoglia = "inf";
 				
 			}
 
-            invia_comando(Codice + ".lim2." + CmdPari + "." +sogliaValore);
+            invia_comando(Codice + ".lim2." + tipoSoglia + "." +sogliaValore);
         }
 
         private void termoOn_radio_CheckedChanged(object sender, System.EventArgs e)
@@ -550,13 +550,13 @@ namespace comunicazioneSeriale
         private void button_num_ponte_Click(object sender, System.EventArgs e)
         {
             
-            string NoCmd = "";
-            string position = "";
+            string modo = "";
+            string numIng = "";
             outTextBox.Text = "";
             
             
-            position = "1";            
-            NoCmd = "s";
+            numIng = "1";            
+            modo = "s";
             if((numponte_TextBox.Text == "") )
 
             {
@@ -571,7 +571,7 @@ namespace comunicazioneSeriale
                 
                 string Pos = "1";
                 
-                invia_comando(Codice + ".num" + Pos + ".ing" + position + "." + Number + "." + NoCmd.Substring(0, 1));
+                invia_comando(Codice + ".num" + Pos + ".ing" + numIng + "." + Number + "." + modo.Substring(0, 1));
 
                 
         }
@@ -1082,7 +1082,7 @@ namespace comunicazioneSeriale
             invia_comando(Codice + ".temp.crono.M." + TempM_textBox.Text +".");      
         }
 
-        private void Higth_button_Click(object sender, System.EventArgs e)
+        private void High_button_Click(object sender, System.EventArgs e)
         {
             invia_comando(Codice + ".temp.crono.H." + TempH_textBox.Text +".");    
         }

@@ -261,7 +261,7 @@ namespace comunicazioneSeriale
             this.codice_attuale_textBox = new System.Windows.Forms.TextBox();
             this.Addr_Sito_textBox = new System.Windows.Forms.TextBox();
             this.codiceIngresso_groupBox = new System.Windows.Forms.GroupBox();
-            this.inva_codice_button = new System.Windows.Forms.Button();
+            this.invia_codice_button = new System.Windows.Forms.Button();
             this.label9 = new System.Windows.Forms.Label();
             this.codice_utente_textbox = new System.Windows.Forms.TextBox();
             this.info_groupBox = new System.Windows.Forms.GroupBox();
@@ -277,7 +277,7 @@ namespace comunicazioneSeriale
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage11 = new System.Windows.Forms.TabPage();
             this.groupBox24 = new System.Windows.Forms.GroupBox();
-            this.Higth_button = new System.Windows.Forms.Button();
+            this.High_button = new System.Windows.Forms.Button();
             this.Mid_button = new System.Windows.Forms.Button();
             this.Low_button = new System.Windows.Forms.Button();
             this.label61 = new System.Windows.Forms.Label();
@@ -1371,7 +1371,7 @@ namespace comunicazioneSeriale
             this.statoCh_radio.TabStop = true;
             this.statoCh_radio.Text = "Richiedi Stato CH1 e CH2";
             this.statoCh_radio.UseVisualStyleBackColor = true;
-            this.statoCh_radio.CheckedChanged += new System.EventHandler(this.statoCh1_radio_CheckedChanged);
+            this.statoCh_radio.CheckedChanged += new System.EventHandler(this.statoCh_radio_CheckedChanged);
             // 
             // groupBox19
             // 
@@ -1872,7 +1872,7 @@ namespace comunicazioneSeriale
             this.memApr_radio.TabIndex = 0;
             this.memApr_radio.Text = "Memorizza";
             this.memApr_radio.UseVisualStyleBackColor = true;
-            this.memApr_radio.CheckedChanged += new System.EventHandler(this.memAprradio_CheckedChanged);
+            this.memApr_radio.CheckedChanged += new System.EventHandler(this.memApr_radio_CheckedChanged);
             // 
             // listaApr_radio
             // 
@@ -2161,7 +2161,7 @@ namespace comunicazioneSeriale
             this.cancella_num_tel_radiob.TabIndex = 27;
             this.cancella_num_tel_radiob.Text = "Cancella";
             this.cancella_num_tel_radiob.UseVisualStyleBackColor = true;
-            this.cancella_num_tel_radiob.CheckedChanged += new System.EventHandler(this.cancella_num_tel_radiob_CheckedChanged_1);
+            this.cancella_num_tel_radiob.CheckedChanged += new System.EventHandler(this.cancella_num_tel_radiob_CheckedChanged);
             // 
             // memorizza_num_tel_radiob
             // 
@@ -3047,7 +3047,7 @@ namespace comunicazioneSeriale
             // codiceIngresso_groupBox
             // 
             this.codiceIngresso_groupBox.BackColor = System.Drawing.SystemColors.Control;
-            this.codiceIngresso_groupBox.Controls.Add(this.inva_codice_button);
+            this.codiceIngresso_groupBox.Controls.Add(this.invia_codice_button);
             this.codiceIngresso_groupBox.Controls.Add(this.label9);
             this.codiceIngresso_groupBox.Controls.Add(this.codice_utente_textbox);
             this.codiceIngresso_groupBox.Location = new System.Drawing.Point(3, 128);
@@ -3057,15 +3057,15 @@ namespace comunicazioneSeriale
             this.codiceIngresso_groupBox.TabStop = false;
             this.codiceIngresso_groupBox.Text = "Ingresso Programmazione";
             // 
-            // inva_codice_button
+            // invia_codice_button
             // 
-            this.inva_codice_button.Location = new System.Drawing.Point(254, 27);
-            this.inva_codice_button.Name = "inva_codice_button";
-            this.inva_codice_button.Size = new System.Drawing.Size(75, 23);
-            this.inva_codice_button.TabIndex = 26;
-            this.inva_codice_button.Text = "Invia";
-            this.inva_codice_button.UseVisualStyleBackColor = true;
-            this.inva_codice_button.Click += new System.EventHandler(this.inva_codice_button_Click);
+            this.invia_codice_button.Location = new System.Drawing.Point(254, 27);
+            this.invia_codice_button.Name = "invia_codice_button";
+            this.invia_codice_button.Size = new System.Drawing.Size(75, 23);
+            this.invia_codice_button.TabIndex = 26;
+            this.invia_codice_button.Text = "Invia";
+            this.invia_codice_button.UseVisualStyleBackColor = true;
+            this.invia_codice_button.Click += new System.EventHandler(this.invia_codice_button_Click);
             // 
             // label9
             // 
@@ -3216,7 +3216,7 @@ namespace comunicazioneSeriale
             // 
             // groupBox24
             // 
-            this.groupBox24.Controls.Add(this.Higth_button);
+            this.groupBox24.Controls.Add(this.High_button);
             this.groupBox24.Controls.Add(this.Mid_button);
             this.groupBox24.Controls.Add(this.Low_button);
             this.groupBox24.Controls.Add(this.label61);
@@ -3232,15 +3232,15 @@ namespace comunicazioneSeriale
             this.groupBox24.TabStop = false;
             this.groupBox24.Text = "Temperature";
             // 
-            // Higth_button
+            // High_button
             // 
-            this.Higth_button.Location = new System.Drawing.Point(285, 60);
-            this.Higth_button.Name = "Higth_button";
-            this.Higth_button.Size = new System.Drawing.Size(75, 23);
-            this.Higth_button.TabIndex = 17;
-            this.Higth_button.Text = "Aggiorna";
-            this.Higth_button.UseVisualStyleBackColor = true;
-            this.Higth_button.Click += new System.EventHandler(this.Higth_button_Click);
+            this.High_button.Location = new System.Drawing.Point(285, 60);
+            this.High_button.Name = "High_button";
+            this.High_button.Size = new System.Drawing.Size(75, 23);
+            this.High_button.TabIndex = 17;
+            this.High_button.Text = "Aggiorna";
+            this.High_button.UseVisualStyleBackColor = true;
+            this.High_button.Click += new System.EventHandler(this.High_button_Click);
             // 
             // Mid_button
             // 

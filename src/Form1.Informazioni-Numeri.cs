@@ -44,7 +44,7 @@ namespace comunicazioneSeriale {
 			return result;
 		}
 
-			private void inva_codice_button_Click(object sender, EventArgs e) {
+			private void invia_codice_button_Click(object sender, EventArgs e) {
 			outTextBox.Text = "";
 			//adesso aggiorno anche la variabile codice
 			Codice = codice_utente_textbox.Text;
@@ -161,7 +161,7 @@ namespace comunicazioneSeriale {
 			}
 		}
 
-		private void elebora_ingressi() {
+		private void elabora_ingressi() {
 			int val;
 			int temp;
 			int lunmsg;
@@ -518,7 +518,7 @@ namespace comunicazioneSeriale {
 			}
 		}
 
-		private void cancella_num_tel_radiob_CheckedChanged_1(object sender, EventArgs e) {
+		private void cancella_num_tel_radiob_CheckedChanged(object sender, EventArgs e) {
 			pulisci_num_tel();
 			modoNum_ComboBox.Visible = false;
 			numTel_TextBox.Visible = false;
@@ -751,7 +751,7 @@ namespace comunicazioneSeriale {
 			}
 		}
 
-		private void memAprradio_CheckedChanged(object sender, EventArgs e) {
+		private void memApr_radio_CheckedChanged(object sender, EventArgs e) {
 			pulisci_apr();
 			numeriApr_textBox.Visible = true;
 			posiAprtextBox.Visible = true;

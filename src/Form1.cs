@@ -259,7 +259,7 @@ namespace comunicazioneSeriale
         private System.Windows.Forms.TextBox nuovo_codice_textBox;
         private System.Windows.Forms.TextBox codice_attuale_textBox;
         private System.Windows.Forms.GroupBox codiceIngresso_groupBox;
-        private System.Windows.Forms.Button inva_codice_button;
+        private System.Windows.Forms.Button invia_codice_button;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.TextBox codice_utente_textbox;
         private System.Windows.Forms.GroupBox info_groupBox;
@@ -367,7 +367,7 @@ namespace comunicazioneSeriale
         private System.Windows.Forms.Timer risposta_timer;
         private System.Windows.Forms.Button richiedi_m2_button;
         private System.Windows.Forms.Button richiedi_msg_button;
-        private System.Windows.Forms.Button Higth_button;
+        private System.Windows.Forms.Button High_button;
         private System.Windows.Forms.Button Mid_button;
         private System.Windows.Forms.Button disconn_button;
         private System.Windows.Forms.TabPage tabPage12;
@@ -437,7 +437,7 @@ namespace comunicazioneSeriale
                 codutente = false;
             }
 
-            inva_codice_button.Visible = false;
+            invia_codice_button.Visible = false;
             tabControl1.TabPages.Add(tabPage2);
             tabControl1.TabPages.Add(tabPage3);
             tabControl1.TabPages.Add(tabPage4);
@@ -460,7 +460,7 @@ namespace comunicazioneSeriale
             {
                 msg_ing = false;
 
-                elebora_ingressi();
+                elabora_ingressi();
 
             }
             if (filtro_in)

@@ -27,11 +27,11 @@ namespace TorleRex.Tests
         {
             Start();
             Set("codice_utente_textbox", "12a4");
-            Assert.Equal("Il Codice Richiede Solo Numeri", Box(() => Click("inva_codice_button")));
+            Assert.Equal("Il Codice Richiede Solo Numeri", Box(() => Click("invia_codice_button")));
             Assert.Equal("", Text("codice_utente_textbox"));
 
             Set("codice_utente_textbox", "2468");
-            Assert.Null(Box(() => Click("inva_codice_button")));
+            Assert.Null(Box(() => Click("invia_codice_button")));
             Assert.Equal("2468", File.ReadAllLines(Settings)[2]);
             Call("refresh_timer_Tick");
             Assert.Equal("2468.refresh.", relay.Last);

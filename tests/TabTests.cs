@@ -354,7 +354,7 @@ namespace TorleRex.Tests
             Set("TempL_textBox", "14");
             Assert.Equal("4321.temp.crono.L.14.", Send("Low_button"));
             Assert.Equal("4321.temp.crono.M.18.", Send("Mid_button"));
-            Assert.Equal("4321.temp.crono.H.21.", Send("Higth_button"));
+            Assert.Equal("4321.temp.crono.H.21.", Send("High_button"));
         }
 
         [Fact]
