@@ -765,6 +765,7 @@ namespace comunicazioneSeriale
                                             {
                                                     outTextBox.Text = "ERRORE ";
                                                     System.Threading.Thread.Sleep(1000);                                  
+                                                    return;
                                                 
                                             }
                                         }                           
@@ -819,6 +820,7 @@ namespace comunicazioneSeriale
                                             {
                                                     outTextBox.Text = "ERRORE ";
                                                     System.Threading.Thread.Sleep(1000);                                  
+                                                    return;
                                                 
                                             }
                                         }                           
