@@ -5,7 +5,7 @@ namespace comunicazioneSeriale {
 	public partial class Form1 : Form {
 		private void scrivi_server(string tx) {
 			try {
-				System.Net.WebRequest req = System.Net.WebRequest.Create(Addr_Sito_textBox.Text + "/" + File_Write_textBox.Text + ".php?modo=1&dati=" + tx);
+				System.Net.WebRequest req = System.Net.WebRequest.Create(Addr_Sito_textBox.Text + "/" + File_Write_textBox.Text + ".php?modo=1&dati=" + Uri.EscapeDataString(tx));
 				req.Credentials = System.Net.CredentialCache.DefaultCredentials;
 				System.Net.WebResponse res = req.GetResponse();
 				System.IO.Stream dataStream = res.GetResponseStream();

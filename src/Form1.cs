@@ -674,7 +674,7 @@ namespace comunicazioneSeriale
 
 
             outTextBox.Text = "";
-            System.Net.WebRequest request = System.Net.WebRequest.Create("http://localhost:8081/write_file.php?modo=1&dati=" + inputTextBox.Text);
+            System.Net.WebRequest request = System.Net.WebRequest.Create("http://localhost:8081/write_file.php?modo=1&dati=" + Uri.EscapeDataString(inputTextBox.Text));
             request.Credentials = System.Net.CredentialCache.DefaultCredentials;
 
             System.Net.WebResponse response = request.GetResponse();
