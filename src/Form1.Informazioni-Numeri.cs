@@ -24,7 +24,8 @@ namespace comunicazioneSeriale {
 					outTextBox.Text = ((int)httpResponse.StatusCode) + " - " + httpResponse.StatusCode;
 				}
 			}
-			catch(Exception) {
+			catch(Exception ex) {
+				outTextBox.Text = ex.ToString();
 			}
 		}
 		

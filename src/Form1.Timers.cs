@@ -51,6 +51,11 @@ namespace comunicazioneSeriale
                 }
                 return;
             }
+            catch (Exception ex)
+            {
+                outTextBox.Text = ex.ToString();
+                return;
+            }
                         int i,j;
                         j = 0;
                         char[] outputO = new char[giorno.Length];
