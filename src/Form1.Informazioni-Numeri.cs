@@ -47,12 +47,12 @@ namespace comunicazioneSeriale {
 
 			private void invia_codice_button_Click(object sender, EventArgs e) {
 			outTextBox.Text = "";
-			//adesso aggiorno anche la variabile codice
-			Codice = codice_utente_textbox.Text;
 			if (!IsNumeric(codice_utente_textbox.Text)) {
 				MessageBox.Show("Il Codice Richiede Solo Numeri");
 				codice_utente_textbox.Text = "";
 			} else {
+				//adesso aggiorno anche la variabile codice
+				Codice = codice_utente_textbox.Text;
 				salva_impostazioni();
 			}
 		}
