@@ -7,12 +7,13 @@ namespace comunicazioneSeriale {
 			try {
 				System.Net.WebRequest req = System.Net.WebRequest.Create(Addr_Sito_textBox.Text + "/" + File_Write_textBox.Text + ".php?modo=1&dati=" + Uri.EscapeDataString(tx));
 				req.Credentials = System.Net.CredentialCache.DefaultCredentials;
-				System.Net.WebResponse res = req.GetResponse();
-				System.IO.Stream dataStream = res.GetResponseStream();
-				System.IO.StreamReader sr = new System.IO.StreamReader(dataStream);
-				giorno = sr.ReadToEnd();
-				sr.Close();
-				res.Close();
+				using (System.Net.WebResponse res = req.GetResponse()) {
+					System.IO.Stream dataStream = res.GetResponseStream();
+					System.IO.StreamReader sr = new System.IO.StreamReader(dataStream);
+					giorno = sr.ReadToEnd();
+					sr.Close();
+					res.Close();
+				}
 				risposta_timer.Start();
 			} //Fine Try
 			catch(System.Net.WebException ex) {
@@ -22,6 +23,7 @@ namespace comunicazioneSeriale {
 					outTextBox.Text = "The server returned protocol error ";
 					System.Net.HttpWebResponse httpResponse = (System.Net.HttpWebResponse)ex.Response;
 					outTextBox.Text = ((int)httpResponse.StatusCode) + " - " + httpResponse.StatusCode;
+					httpResponse.Close();
 				}
 			}
 			catch(Exception ex) {

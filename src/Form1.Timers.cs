@@ -27,15 +27,17 @@ namespace comunicazioneSeriale
                         request.Credentials = CredentialCache.DefaultCredentials;
 
                         // Get the response.  
-                        response = request.GetResponse();
-                        // Gets the stream associated with the response.
-                        data = response.GetResponseStream();
-                        reader = new StreamReader(data);
-                        // Read the content.
-                        giorno = reader.ReadToEnd();
-                        // Cleanup the streams and the response.
-                        reader.Close();
-                        response.Close();
+                        using (response = request.GetResponse())
+                        {
+                            // Gets the stream associated with the response.
+                            data = response.GetResponseStream();
+                            reader = new StreamReader(data);
+                            // Read the content.
+                            giorno = reader.ReadToEnd();
+                            // Cleanup the streams and the response.
+                            reader.Close();
+                            response.Close();
+                        }
             }
             catch (WebException wE)
             {
@@ -48,6 +50,7 @@ namespace comunicazioneSeriale
                     HttpWebResponse httpResponse = (HttpWebResponse)wE.Response;
                     outTextBox.Text = (int)httpResponse.StatusCode + " - "
                                      + httpResponse.StatusCode;
+                    httpResponse.Close();
                 }
                 return;
             }

@@ -677,13 +677,15 @@ namespace comunicazioneSeriale
             System.Net.WebRequest request = System.Net.WebRequest.Create("http://localhost:8081/write_file.php?modo=1&dati=" + Uri.EscapeDataString(inputTextBox.Text));
             request.Credentials = System.Net.CredentialCache.DefaultCredentials;
 
-            System.Net.WebResponse response = request.GetResponse();
-            System.IO.Stream dataStream = response.GetResponseStream();
-            System.IO.StreamReader reader = new System.IO.StreamReader(dataStream);
-            giorno = reader.ReadToEnd();
+            using (System.Net.WebResponse response = request.GetResponse())
+            {
+                System.IO.Stream dataStream = response.GetResponseStream();
+                System.IO.StreamReader reader = new System.IO.StreamReader(dataStream);
+                giorno = reader.ReadToEnd();
 
-            reader.Close();
-            response.Close();
+                reader.Close();
+                response.Close();
+            }
 
             risposta_timer.Start();
         }
